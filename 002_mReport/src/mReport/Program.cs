@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace mReport
+{
+    static class Program
+    {
+        /// <summary>
+        /// Главная точка входа для приложения.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles and text rendering must be set before the first form is created.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new LanguageForm());
+ 
+        }
+    }
+}
