@@ -24,6 +24,16 @@ namespace com.pridaro.ciconto{
 		public const string APPLICATION_VERSION="7.5.2";
 		public const string LOTTO="MostUsedP";
 
+		// F_VOCE codes of the items that move money between accounts, cards, cash and securities.
+		public enum FIELD_CODE : long {
+			VOCE_INVESTIMENTO_TITOLO = 4020,
+			VOCE_RIDUZIONE_PREPAGATA = 4110,
+			VOCE_SALDO_PREPAGATA = 4120,
+			VOCE_SALDO_CONTO_CORRENTE = 4140,
+			VOCE_ACQUISTO_CREDITO = 4150,
+			VOCE_PRELIEVO_PREPAGATA = 4160
+		}
+
 		public static Context getContext(){
 			// Lazy creation without locking, so it is meant to be called from one thread.
 			if (ctx == null){

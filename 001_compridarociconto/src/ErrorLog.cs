@@ -289,11 +289,9 @@ namespace com.pridaro.ciconto
         {
             try
             {
-                // The folder is cut at the last backslash. A path with no backslash gives -1,
-                // Substring throws, and the method returns false. The "//" separator used by
-                // GetLogFilePath is ignored here, so only the part before its last backslash is
-                // created.
-                int nIndex = strLogPath.Trim().LastIndexOf("\\");
+                // The folder is cut at the last backslash or slash. A path with neither gives -1,
+                // Substring throws, and the method returns false.
+                int nIndex = strLogPath.Trim().LastIndexOfAny(new char[] { '\\', '/' });
                 string strDirPath = strLogPath.Trim().Substring(0, nIndex);
                 if (!Directory.Exists(strDirPath))
                 {

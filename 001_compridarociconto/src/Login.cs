@@ -11,7 +11,6 @@ using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.entity;
 using mapper_t = com.pridaro.ciconto.mapper;
 using entity_t = com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.sharedcomp;
 using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.guicomp.image;
 using System.IO;
@@ -228,8 +227,17 @@ namespace com.pridaro.ciconto
                         // which calls Application.Exit and would end the program with the main
                         // window.
                         this.Hide();
-                        _princ = new Principale(ViewMode.MovimentiGestione);
-                        _princ.Show();
+                        // The start chooser comes first while the user keeps it on.
+                        if (Risorse.getInstance().MostraSceltaGuidatoInAvvio)
+                        {
+                            _launch = new Launch();
+                            _launch.Show();
+                        }
+                        else
+                        {
+                            _princ = new Principale(ViewMode.MovimentiGestione);
+                            _princ.Show();
+                        }
                     }
                     catch (Exception exc)
                     {

@@ -703,6 +703,18 @@ namespace com.pridaro.ciconto
 			}
 		}
 		
+		public void OpenForum()
+		{
+			try
+			{
+				System.Diagnostics.Process.Start("https://www.vendor.example/forum/");
+			}
+			catch (Exception exc)
+			{
+				if (Context.LOG_MODE) ErrorLog.NotedErrorRoutine("PridaRoServiceController.OpenForum", exc);
+			}
+		}
+
 		private static string ResolveInsideDirectory(DirectoryInfo baseDirectory, string relativeName)
 		{
 			try

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 
-using com.pridaro.ciconto.persistence;
-using com.pridaro.ciconto.persistence.impl;
 
 
 namespace com.pridaro.ciconto.entity

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Data.SqlTypes;
 using com.pridaro.ciconto.util;
-using com.pridaro.ciconto.process.sql;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.entity
@@ -17,6 +16,9 @@ namespace com.pridaro.ciconto.entity
 	/// </summary>
 	public class D_MOVIMENTI : D_MOVIMENTIBase
 	{
+		// Column indexes of the place fields and of the counterparty (MovChiSoldi).
+		public enum D_MOVIMENTIFields { movanagrafica = MOVCHISOLDI, movlocalita = MOVLOCALITA, movcomune = MOVCOMUNE, movcap = MOVCAP, movnazione = MOVNAZIONE }
+
 		#region EXTRA FIELDS INDEXES
 
 		public const int EXTRA_INSERTED_FIELD_IDX = 319;
@@ -46,9 +48,9 @@ namespace com.pridaro.ciconto.entity
 		public D_MOVIMENTI() 
 		{
 			// public property management
-			if (D_MOVIMENTI.PublicProperties == null)
+			if (this.PublicProperties == null)
 			{
-				D_MOVIMENTI.PublicProperties = new PropertyList();
+				this.PublicProperties = new PropertyList();
 		
 				// The arguments after the captions are either a numeric field index or the name of
 				// a computed property, followed by a column width in pixels.
@@ -76,9 +78,9 @@ namespace com.pridaro.ciconto.entity
 				PublicProperties.Add(new EntityProperty("Telefono","Generali","Telefono",20,70, EntityPropertyType.STRING));
 				PublicProperties.Add(new EntityProperty("Utenza","Generali","Utenza",21,70, EntityPropertyType.STRING));
 			}
-			if (D_MOVIMENTI.PublicPropertiesExpress == null) 
+			if (this.PublicPropertiesExpress == null) 
 			{
-				D_MOVIMENTI.PublicPropertiesExpress = new PropertyList();
+				this.PublicPropertiesExpress = new PropertyList();
 		
 				PublicPropertiesExpress.Add(new EntityProperty("S.","Generali","Segno","Direzione",24, EntityPropertyType.DIREZIONE));
 				PublicPropertiesExpress.Add(new EntityProperty("Gruppo","Generali","Gruppo","Gruppo", 84, EntityPropertyType.STRING));

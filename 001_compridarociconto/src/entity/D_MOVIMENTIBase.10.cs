@@ -6,7 +6,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using iTexter.common;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
 using System.Security.Cryptography;

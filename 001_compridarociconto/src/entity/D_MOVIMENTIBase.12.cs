@@ -1,7 +1,5 @@
 using System;
-using com.pridaro.ciconto.routine.textutil;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.connections;
 
 
 namespace com.pridaro.ciconto.entity

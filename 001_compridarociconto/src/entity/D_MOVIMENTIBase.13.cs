@@ -1,7 +1,5 @@
 using System;
-using com.pridaro.ciconto.entity2;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.dao;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 

@@ -6,15 +6,8 @@ namespace com.pridaro.ciconto.entity {
 	/// Abstract base for movement records; validate() reports the first required field still null,
 	/// checked in declaration order.
 	/// </summary>
-	public abstract class D_MOVIMENTIBase : Entity, IEntity {
+	public abstract partial class D_MOVIMENTIBase : Entity, IEntity {
 		public static readonly string TABLE_NAME = "D_MOVIMENTI";
-		public const int MOVCHISPENDE = 10;
-		public const int MOVDADOVE = 44;
-		public const int CHI = 400;
-		protected string movpagamento;
-		protected string movchispende;
-		protected string movdadove;
-		protected string chi;
 		/// <summary>
 		/// Static, so one list is shared by every instance of the class hierarchy, not one per
 		/// record.

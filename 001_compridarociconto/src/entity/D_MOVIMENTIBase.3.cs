@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
-using com.pridaro.xeson;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Data.SqlTypes;
-using pridaro.com.MBVB;
-using com.pridaro.spase.util;
-using com.pridaro.spase.mapToObject;
-using com.pridaro.ciconto.logic;
 
 namespace com.pridaro.ciconto.entity
 {

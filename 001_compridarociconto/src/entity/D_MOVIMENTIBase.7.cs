@@ -1,11 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using com.pridaro.drarifen.dataquery;
-using com.pridaro.drarifen.caching;
 using System.Data.SqlTypes;
 
 namespace com.pridaro.ciconto.entity {
-	public abstract partial class D_MOVIMENTIBase: com.pridaro.drarifen.dataquery.Entity, com.pridaro.drarifen.dataquery.IEntity {
+	public abstract partial class D_MOVIMENTIBase: Entity, IEntity {
 
 		/// <summary>
 		/// Each extra decimal column is read on first access, so a record can be fetched without

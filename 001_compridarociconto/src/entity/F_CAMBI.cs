@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using com.pridaro.ciconto.trans;
 
 namespace com.pridaro.ciconto.entity {
 	public class F_CAMBI : F_CAMBIBase {

@@ -2,9 +2,7 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 
-using com.pridaro.ciconto.controller;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.entity.db;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.entity {

@@ -1,8 +1,6 @@
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 
-using com.pridaro.ciconto.controller;
-using com.pridaro.ciconto.entity.db;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.entity

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using com.pridaro.ciconto.db;
-using com.pridaro.ciconto.shared;
 
 namespace com.pridaro.ciconto.entity {
     /// <summary>

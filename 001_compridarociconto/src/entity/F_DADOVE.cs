@@ -1,5 +1,4 @@
 using System;
-using com.pridaro.ciconto.shared;
 
 namespace com.pridaro.ciconto.entity
 {

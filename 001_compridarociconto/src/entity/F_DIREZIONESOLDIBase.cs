@@ -1,8 +1,4 @@
 namespace com.pridaro.ciconto.entity {
-    using com.pridaro.ciconto.dal;
-    using com.pridaro.cisforwin;
-    using com.pridaro.cisforwin.logic;
-    using com.pridaro.cisforwin.util;
     using System;
     using System.Data.SqlTypes;
     /// <summary>

@@ -2,8 +2,6 @@ namespace com.pridaro.ciconto.entity {
 
     using System.Collections.Generic;
     using com.pridaro.ciconto.mapper;
-    using com.pridaro.cisforwin.mapper;
-    using com.pridaro.cisforwin.logic;
     using com.pridaro.ciconto.entity;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using com.pridaro.ciconto.singleton;
 namespace com.pridaro.ciconto.entity { 
   /// <summary>
   /// Base entity for one row of the F_GRUPPO table: each column is read from the database on first

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using com.pridaro.bcm;
-using com.pridaro.ciconto.bcmmsql;
 using com.pridaro.ciconto.entity;
 
 namespace com.pridaro.ciconto.entity

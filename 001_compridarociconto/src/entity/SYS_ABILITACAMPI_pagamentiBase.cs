@@ -12,6 +12,7 @@ namespace com.pridaro.ciconto.entity
     {
         // The Entity table name
         public static readonly string TABLE_NAME="SYS_ABILITACAMPI_pagamenti";
+        public const string COLUMN_VOCEPAGAMENTO = "VocePagamento";
         // Index of the column within the corresponding table
         public const int VOCEPAGAMENTO = 0;
         public const int MOVNROASSEGNO = 1;

@@ -4,7 +4,7 @@ using System.Data.SqlTypes;
 
 namespace com.pridaro.ciconto.entity
 {
-    public abstract partial class SYS_ABILITACAMPI_vociBase : com.pridaro.d4.entity.Entity, com.pridaro.d4.entity.IEntity
+    public abstract partial class SYS_ABILITACAMPI_vociBase : Entity, IEntity
     {
 
         /// <summary>

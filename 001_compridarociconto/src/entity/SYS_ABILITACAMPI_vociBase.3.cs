@@ -1,4 +1,3 @@
-using com.pridaro.xmlclientserver.connections;
 
 
 namespace com.pridaro.ciconto.entity

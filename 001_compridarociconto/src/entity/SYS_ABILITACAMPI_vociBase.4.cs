@@ -1,8 +1,6 @@
 namespace com.pridaro.ciconto.entity
 {
-using com.pridaro.ciconto.mng;
 using System.Windows.Forms;
-using egw.task;
 	
 
 public abstract partial class SYS_ABILITACAMPI_vociBase : Entity, IEntity

@@ -1,7 +1,5 @@
 namespace com.pridaro.ciconto.entity {
   using com.pridaro.ciconto.util;
-  using com.pridaro.xmlsiauw.core;
-  using com.pridaro.xmlsiauw.core.manager;
   
   /// <summary>
   /// An ORM object representing the database table SYS_ABILITACAMPI_voci.

@@ -1,8 +1,4 @@
 namespace com.pridaro.ciconto.entity {
-    using com.pridaro.db;
-    using com.pridaro.ciconto.bs;
-    using com.pridaro.xre;
-    using com.pridaro.ent;
 
     public abstract partial class SYS_ABILITACAMPI_vociBase : Entity, IEntity {
         /// <summary>
@@ -36,7 +32,7 @@ namespace com.pridaro.ciconto.entity {
                 // already holds leaves the status untouched. Setting a flag back to its earlier
                 // value does not clear an EDITED status set by an earlier change.
                 if ((bool)undoValues[EXDATETIME019] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             // The field is always assigned, whether or not the record is on the database and
@@ -63,7 +59,7 @@ namespace com.pridaro.ciconto.entity {
 				} 
                 // The record is marked EDITED only when the value differs from the stored one.
                 if ((bool)undoValues[EXDATETIME020] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime020 = value;
@@ -87,7 +83,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME021, bMgr.loadColumn(this, EXDATETIME021));
 				} 
                 if ((bool)undoValues[EXDATETIME021] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime021 = value;
@@ -110,7 +106,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME022, bMgr.loadColumn(this, EXDATETIME022));
 				} 
                 if ((bool)undoValues[EXDATETIME022] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime022 = value;
@@ -133,7 +129,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME023, bMgr.loadColumn(this, EXDATETIME023));
 				} 
                 if ((bool)undoValues[EXDATETIME023] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime023 = value;
@@ -156,7 +152,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME024, bMgr.loadColumn(this, EXDATETIME024));
 				} 
                 if ((bool)undoValues[EXDATETIME024] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime024 = value;
@@ -179,7 +175,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME025, bMgr.loadColumn(this, EXDATETIME025));
 				} 
                 if ((bool)undoValues[EXDATETIME025] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime025 = value;
@@ -202,7 +198,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME026, bMgr.loadColumn(this, EXDATETIME026));
 				} 
                 if ((bool)undoValues[EXDATETIME026] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime026 = value;
@@ -225,7 +221,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME027, bMgr.loadColumn(this, EXDATETIME027));
 				} 
                 if ((bool)undoValues[EXDATETIME027] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime027 = value;
@@ -248,7 +244,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME028, bMgr.loadColumn(this, EXDATETIME028));
 				} 
                 if ((bool)undoValues[EXDATETIME028] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime028 = value;
@@ -271,7 +267,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME029, bMgr.loadColumn(this, EXDATETIME029));
 				} 
                 if ((bool)undoValues[EXDATETIME029] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime029 = value;
@@ -295,7 +291,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXDATETIME030, bMgr.loadColumn(this, EXDATETIME030));
 				} 
                 if ((bool)undoValues[EXDATETIME030] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exdatetime030 = value;
@@ -323,7 +319,7 @@ namespace com.pridaro.ciconto.entity {
                 // As with the date flags, the stored value is loaded before this check so a first
                 // assignment is compared with the database value.
                 if ((bool)undoValues[EXVARCHAR001] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar001 = value;
@@ -347,7 +343,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR002, bMgr.loadColumn(this, EXVARCHAR002));
 				} 
                 if ((bool)undoValues[EXVARCHAR002] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar002 = value;
@@ -370,7 +366,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR003, bMgr.loadColumn(this, EXVARCHAR003));
 				} 
                 if ((bool)undoValues[EXVARCHAR003] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar003 = value;
@@ -393,7 +389,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR004, bMgr.loadColumn(this, EXVARCHAR004));
 				} 
                 if ((bool)undoValues[EXVARCHAR004] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar004 = value;
@@ -416,7 +412,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR005, bMgr.loadColumn(this, EXVARCHAR005));
 				} 
                 if ((bool)undoValues[EXVARCHAR005] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar005 = value;
@@ -439,7 +435,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR006, bMgr.loadColumn(this, EXVARCHAR006));
 				} 
                 if ((bool)undoValues[EXVARCHAR006] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar006 = value;
@@ -462,7 +458,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR007, bMgr.loadColumn(this, EXVARCHAR007));
 				} 
                 if ((bool)undoValues[EXVARCHAR007] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar007 = value;
@@ -485,7 +481,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR008, bMgr.loadColumn(this, EXVARCHAR008));
 				} 
                 if ((bool)undoValues[EXVARCHAR008] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar008 = value;
@@ -508,7 +504,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR009, bMgr.loadColumn(this, EXVARCHAR009));
 				} 
                 if ((bool)undoValues[EXVARCHAR009] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar009 = value;
@@ -531,7 +527,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR010, bMgr.loadColumn(this, EXVARCHAR010));
 				} 
                 if ((bool)undoValues[EXVARCHAR010] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar010 = value;
@@ -554,7 +550,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR011, bMgr.loadColumn(this, EXVARCHAR011));
 				} 
                 if ((bool)undoValues[EXVARCHAR011] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar011 = value;
@@ -577,7 +573,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR012, bMgr.loadColumn(this, EXVARCHAR012));
 				} 
                 if ((bool)undoValues[EXVARCHAR012] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar012 = value;
@@ -600,7 +596,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR013, bMgr.loadColumn(this, EXVARCHAR013));
 				} 
                 if ((bool)undoValues[EXVARCHAR013] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar013 = value;
@@ -623,7 +619,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR014, bMgr.loadColumn(this, EXVARCHAR014));
 				} 
                 if ((bool)undoValues[EXVARCHAR014] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar014 = value;
@@ -646,7 +642,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR015, bMgr.loadColumn(this, EXVARCHAR015));
 				} 
                 if ((bool)undoValues[EXVARCHAR015] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar015 = value;
@@ -669,7 +665,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR016, bMgr.loadColumn(this, EXVARCHAR016));
 				} 
                 if ((bool)undoValues[EXVARCHAR016] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar016 = value;
@@ -692,7 +688,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR017, bMgr.loadColumn(this, EXVARCHAR017));
 				} 
                 if ((bool)undoValues[EXVARCHAR017] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar017 = value;
@@ -715,7 +711,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR018, bMgr.loadColumn(this, EXVARCHAR018));
 				} 
                 if ((bool)undoValues[EXVARCHAR018] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar018 = value;
@@ -738,7 +734,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR019, bMgr.loadColumn(this, EXVARCHAR019));
 				} 
                 if ((bool)undoValues[EXVARCHAR019] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar019 = value;
@@ -761,7 +757,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR020, bMgr.loadColumn(this, EXVARCHAR020));
 				} 
                 if ((bool)undoValues[EXVARCHAR020] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar020 = value;
@@ -784,7 +780,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR021, bMgr.loadColumn(this, EXVARCHAR021));
 				} 
                 if ((bool)undoValues[EXVARCHAR021] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar021 = value;
@@ -807,7 +803,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR022, bMgr.loadColumn(this, EXVARCHAR022));
 				} 
                 if ((bool)undoValues[EXVARCHAR022] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar022 = value;
@@ -830,7 +826,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR023, bMgr.loadColumn(this, EXVARCHAR023));
 				} 
                 if ((bool)undoValues[EXVARCHAR023] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar023 = value;
@@ -853,7 +849,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR024, bMgr.loadColumn(this, EXVARCHAR024));
 				} 
                 if ((bool)undoValues[EXVARCHAR024] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar024 = value;
@@ -876,7 +872,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR025, bMgr.loadColumn(this, EXVARCHAR025));
 				} 
                 if ((bool)undoValues[EXVARCHAR025] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar025 = value;
@@ -899,7 +895,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR026, bMgr.loadColumn(this, EXVARCHAR026));
 				} 
                 if ((bool)undoValues[EXVARCHAR026] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar026 = value;
@@ -922,7 +918,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR027, bMgr.loadColumn(this, EXVARCHAR027));
 				} 
                 if ((bool)undoValues[EXVARCHAR027] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar027 = value;
@@ -945,7 +941,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR028, bMgr.loadColumn(this, EXVARCHAR028));
 				} 
                 if ((bool)undoValues[EXVARCHAR028] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar028 = value;
@@ -968,7 +964,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR029, bMgr.loadColumn(this, EXVARCHAR029));
 				} 
                 if ((bool)undoValues[EXVARCHAR029] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar029 = value;
@@ -992,7 +988,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXVARCHAR030, bMgr.loadColumn(this, EXVARCHAR030));
 				} 
                 if ((bool)undoValues[EXVARCHAR030] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exvarchar030 = value;
@@ -1018,7 +1014,7 @@ namespace com.pridaro.ciconto.entity {
                 // EDITED is set only when the new value differs from the one loaded from the
                 // database.
                 if ((bool)undoValues[EXBOOLEAN001] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exboolean001 = value;
@@ -1041,7 +1037,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXBOOLEAN002, bMgr.loadColumn(this, EXBOOLEAN002));
 				} 
                 if ((bool)undoValues[EXBOOLEAN002] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exboolean002 = value;
@@ -1064,7 +1060,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXBOOLEAN003, bMgr.loadColumn(this, EXBOOLEAN003));
 				} 
                 if ((bool)undoValues[EXBOOLEAN003] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exboolean003 = value;
@@ -1087,7 +1083,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXBOOLEAN004, bMgr.loadColumn(this, EXBOOLEAN004));
 				} 
                 if ((bool)undoValues[EXBOOLEAN004] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exboolean004 = value;
@@ -1111,7 +1107,7 @@ namespace com.pridaro.ciconto.entity {
 					 setColumnDbValue(EXBOOLEAN005, bMgr.loadColumn(this, EXBOOLEAN005));
 				} 
                 if ((bool)undoValues[EXBOOLEAN005] != value) {
-                    SetStatus(Entity.RECORD_STATUS.EDITED);
+                    SetStatus(RECORD_STATUS.EDITED);
                 }
           	}	
             exboolean005 = value;

@@ -1,4 +1,3 @@
-using com.pridaro.ciconto.metadata;
 
 
 namespace com.pridaro.ciconto.entity

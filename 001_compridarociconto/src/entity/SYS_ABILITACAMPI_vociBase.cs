@@ -10,6 +10,7 @@ namespace com.pridaro.ciconto.entity
     /// </summary>
     public  abstract partial class SYS_ABILITACAMPI_vociBase : Entity, IEntity
     {
+		public const string COLUMN_VOCENUMERO = "VoceNumero";
 
 
         #region COSTANTI

@@ -1,16 +1,12 @@
 using System;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
-using it.algos.riceservice;
-using it.algos.memdb;
-using it.algos.memtblservice;
 
 
 
 
 namespace com.pridaro.ciconto.entity
 {
-    using it.pridaro.entity;
 
 
     /**
@@ -23,6 +19,9 @@ namespace com.pridaro.ciconto.entity
 		/// them.
 		/// </summary>
 		public static readonly string TABLE_NAME = "SYS_CHITIPO_VOCE";
+		public const string COLUMN_VOCE = "VOCE";
+		public const string COLUMN_TIPO = "CHITIPO";
+		public const string COLUMN_RDINE_SCELTO = "ORDINE_Scelto";
 
 		protected static PropertyList publicproperties=null;
 		protected static PropertyList publicproperties_guidato=null;

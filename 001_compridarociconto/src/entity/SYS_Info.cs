@@ -1,5 +1,4 @@
 using System.Data.SqlTypes;
-using it.pridaro.entity;
 namespace com.pridaro.ciconto.entity
 {
     public class SYS_Info : SYS_InfoBase

@@ -16,6 +16,8 @@ namespace com.pridaro.ciconto.entity
         /// Nome della tabella/vista
         /// </summary>
 		public static readonly string TABLE_NAME = "SYS_TIPOLOGIE";
+		public const string COLUMN_NOME = "NOME";
+		public const string COLUMN_TAB_REF = "TAB_REF";
 		/// <summary>
 		/// These lists are static, so one list is shared by every instance, and assigning through
 		/// any instance replaces it for all.

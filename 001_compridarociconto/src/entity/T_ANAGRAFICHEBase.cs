@@ -1,7 +1,6 @@
 namespace com.pridaro.ciconto.entity{
     using System;
     using System.Data.SqlTypes;
-    using com.pridaro.ciconto.form;
     
     /// <summary>
     /// Abstract base for one row of T_ANAGRAFICHE. Each column is read from the database only when
@@ -32,6 +31,8 @@ namespace com.pridaro.ciconto.entity{
 			Chi=Context.getContext().Username;
 		}
 		public readonly static string TABLE_NAME = "T_ANAGRAFICHE";
+		public const string COLUMN_ANAG = "Anag";
+		public const string COLUMN_ANAG_CAT = "Anag_Cat";
         /// <summary>
         /// Column indexes run contiguously from 0 to COLUMNS_COUNT - 1. Adding a column means
         /// adding its constant, its field, its property and its cases in both switches, and raising

@@ -3,8 +3,6 @@ using System.Data.SqlTypes;
 using Finisar.SQLite;
 
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.manager;
-using com.pridaro.ciconto.etc;
 
 namespace com.pridaro.ciconto.entity
 {
@@ -102,6 +100,7 @@ namespace com.pridaro.ciconto.entity
 	public abstract class T_ANAGRAFICHE_CATEGORIEBase:Entity, IEntity
 	{
 		public static readonly string TABLE_NAME = "T_ANAGRAFICHE_CATEGORIE";
+		public const string COLUMN_ANAG_CAT = "Anag_cat";
 		public T_ANAGRAFICHE_CATEGORIEBase()
 		{
 			// Both per-column arrays are sized by COLUMNS_COUNT, so it must stay equal to the

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 
-using com.pridaro.ciconto.controller;
 
 namespace com.pridaro.ciconto.entity
 {
@@ -97,6 +96,8 @@ namespace com.pridaro.ciconto.entity
 		/// </summary>
 		public const int COLUMNS_COUNT = 77;
 		public static readonly string TABLE_NAME = "T_CARTE";
+		public const string COLUMN_CARTA = "Carta";
+		public const string COLUMN_CARTAINTESTATARIO = "CartaIntestatario";
 		/// <summary>
 		/// Shared by every instance of every subclass, because the field is static; setting
 		/// PublicProperties on one record changes it for all of them.
@@ -202,7 +203,7 @@ namespace com.pridaro.ciconto.entity
 			// Chi is assigned through its property, not the field; on a fresh record isOnDb() is
 			// expected to be false at this point, so no load is attempted and the status is left
 			// alone.
-			Chi = com.pridaro.ciconto.controller.Context.getContext().Username;
+			Chi = com.pridaro.ciconto.Context.getContext().Username;
 
 		} // costruttore
 

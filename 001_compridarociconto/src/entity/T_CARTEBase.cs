@@ -4,8 +4,6 @@ using System.Collections;
 using Finisar.SQLite;
 
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.manager;
-using com.pridaro.ciconto.etc;
 
 namespace com.pridaro.ciconto.entity
 {
@@ -164,6 +162,7 @@ namespace com.pridaro.ciconto.entity
 	#endregion Base
 
 	#region Base
+#if T_CARTEBASE_OLD_VERSION // older 38-column version of T_CARTEBase; T_CARTEBase.2.cs holds the one matching the table
 
 	/// <summary>
 	/// Column storage for table T_CARTE. It uses the same pattern as the category base: an index
@@ -1078,6 +1077,7 @@ namespace com.pridaro.ciconto.entity
 		}
 		#endregion
 	}
+#endif
 	#endregion Base
 
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Resources;
 using System.Windows.Forms;
-using com.pridaro.ciconto.helper;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using com.pridaro.ciconto.helper;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.customization;
 using com.pridaro.ciconto.entity;
-using com.pridaro.util;
 
 namespace com.pridaro.ciconto.entity 
 {
@@ -11,6 +9,9 @@ namespace com.pridaro.ciconto.entity
   {
 
     static public readonly string TABLE_NAME = "T_COMMESSE";
+    public const string COLUMN_COMMESSA = "Commessa";
+    public const string COLUMN_COMMESSADATAINI = "CommessaDataIni";
+    public const string COLUMN_COMMESSADATAFINE = "CommessaDataFine";
 
 
 

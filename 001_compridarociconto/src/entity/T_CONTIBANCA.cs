@@ -38,11 +38,11 @@ namespace com.pridaro.ciconto.entity
                 return "";
             return this.Descrizione.Value;
         }
-        public override com.pridaro.cimast.entity.RECORD_DISMESSO_STATUS DisplayDismesso()
+        public override RECORD_DISMESSO_STATUS DisplayDismesso()
         {
             if (this.flagdismesso == false)
-                return com.pridaro.cimast.entity.RECORD_DISMESSO_STATUS.NONDISMESSO;
-            return com.pridaro.cimast.entity.RECORD_DISMESSO_STATUS.DISMESSO;
+                return RECORD_DISMESSO_STATUS.NONDISMESSO;
+            return RECORD_DISMESSO_STATUS.DISMESSO;
         }
 
         public override bool IsDismissibile()
@@ -117,7 +117,7 @@ namespace com.pridaro.ciconto.entity
                 // Undefined and retired accounts show no balance rather than zero.
                 if (this.contobanca == INDEFINITO)
                     return System.Data.SqlTypes.SqlDecimal.Null;
-                if (this.DisplayDismesso() == com.pridaro.cimast.entity.RECORD_DISMESSO_STATUS.DISMESSO)
+                if (this.DisplayDismesso() == RECORD_DISMESSO_STATUS.DISMESSO)
                     return System.Data.SqlTypes.SqlDecimal.Null;
                 com.pridaro.ciconto.mapper.T_DEBITICREDITIMapper mapDC = com.pridaro.ciconto.mapper.T_DEBITICREDITIMapper.getInstance();
 

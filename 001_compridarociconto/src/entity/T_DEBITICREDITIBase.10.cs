@@ -2,9 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
-using com.pridaro.ciconto.manager;
-using com.pridaro.ciconto.bean;
-using PersistentItem = com.pridaro.util.types.PersistentItem;
 
 namespace com.pridaro.ciconto.entity {
 /// <summary>

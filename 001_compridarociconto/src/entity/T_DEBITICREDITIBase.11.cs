@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlTypes;
+using T_DEBITICREDITIMask = com.pridaro.ciconto.entity.T_DEBITICREDITIBase.columnIndexes;
 
 namespace com.pridaro.ciconto.entity
 {

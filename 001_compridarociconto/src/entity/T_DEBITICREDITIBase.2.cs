@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.logic;
 namespace com.pridaro.ciconto.entity{
   public abstract partial class T_DEBITICREDITIBase : Entity, IEntity {
     public T_DEBITICREDITIBase()
@@ -14,7 +13,7 @@ namespace com.pridaro.ciconto.entity{
       // therefore rely on setColumnDbValue storing the database value there first. Chi takes the
       // current context's username whenever any instance is built, including one that is then
       // loaded from the database.
-      undoValues=new object[COLUMNS_COUNT]; Chi=com.pridaro.ciconto.entity.Context.getContext().Username;
+      undoValues=new object[COLUMNS_COUNT]; Chi=com.pridaro.ciconto.Context.getContext().Username;
     }
     #region Proprietà
     /// <summary>

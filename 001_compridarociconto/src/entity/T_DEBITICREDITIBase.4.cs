@@ -3,9 +3,6 @@ using System.Data.SqlTypes;
 
 
 using com.pridaro.ciconto.entity;
-using com.pridaro.saos.framework.type;
-using com.pridaro.saos.framework.sqlmgr;
-using com.pridaro.saos.framework.query;
 
 namespace com.pridaro.ciconto.entity {
 	public abstract partial class T_DEBITICREDITIBase : Entity, IEntity {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.persistence;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using System.Resources;
 
 using com.pridaro.ciconto.entity;
-using com.pridaro.components.entity;
-using com.pridaro.components.ui.control;
-using com.pridaro.components.utility;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.Data.Common;
-using com.pridaro.ciconto.manager;
-using com.pridaro.ciconto.exception;
-using com.pridaro.ciconto.dao;
-using com.pridaro.ciconto.factory;
 using com.pridaro.ciconto;
 namespace com.pridaro.ciconto.entity{
 	public abstract partial class T_DEBITICREDITIBase:Entity,IEntity{

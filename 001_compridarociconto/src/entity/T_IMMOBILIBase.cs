@@ -3,13 +3,8 @@
 using System;
 using System.Data.SqlTypes;
 
-using com.pridaro.xpress.web;
-using com.pridaro.xpress.db;
-using com.pridaro.xpress.db.bmanager;
-using com.pridaro.xpress.db.entity;
 
 
-using com.pridaro.xpress;
 
 
 #endregion

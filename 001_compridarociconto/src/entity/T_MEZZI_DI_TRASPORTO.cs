@@ -1,9 +1,5 @@
 using System.Runtime.Serialization.Formatters.Binary;
-using com.pridaro.ciconto.database.factory;
-using com.pridaro.ciconto.guicomp.scheda_comune_studio;
-using com.pridaro.ciconto.database.generalpdb;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.database.ciconto;
 using com.pridaro.ciconto.guicomp.propertyedit;
 
 namespace com.pridaro.ciconto.entity
@@ -38,7 +34,7 @@ namespace com.pridaro.ciconto.entity
 
         public override string DisplayName()
         {
-            return stringhe.mezzotrasporto;
+            return Mezzotrasporto;
         }
 
         public override string DisplayDescription()

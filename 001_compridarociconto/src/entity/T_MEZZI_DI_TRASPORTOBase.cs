@@ -1,8 +1,4 @@
 using System;
-using com.pridaro.ciconto.bl;
-using com.pridaro.db.entity;
-using com.pridaro.db.persistence;
-using com.pridaro.db.util;
 
 namespace com.pridaro.ciconto.entity
 {

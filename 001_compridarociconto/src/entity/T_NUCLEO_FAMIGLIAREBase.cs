@@ -1,11 +1,7 @@
 namespace com.pridaro.ciconto.entity {
 using System;
-using com.pridaro.ciconto.entity.controllers;
-using com.pridaro.ciconto.entity.controllers.sqlite;
 
-using com.pridaro.AgentCiconto.controllers;
 using System.Data.SqlTypes;
-using SQLite.NET;
 /// <summary>
 /// Base entity for one row of T_NUCLEO_FAMIGLIARE. Each column is a field plus a property that
 /// loads lazily from the database and raises the record status to EDITED when a stored value

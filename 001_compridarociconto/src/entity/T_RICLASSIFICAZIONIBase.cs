@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.collection;
-using com.pridaro.ciconto.utility;
-using com.pridaro.ciconto.form;
 
 namespace com.pridaro.ciconto.entity
 {

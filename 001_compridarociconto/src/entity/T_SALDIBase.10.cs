@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using com.pridaro.ciconto.index;
 using com.pridaro.ciconto;
 namespace com.pridaro.ciconto.entity
 {

@@ -7,14 +7,11 @@ using global::System.Configuration;
 using global::System.Data.SqlTypes;
 using global::System.Runtime.Serialization;
 using global::com.pridaro;
-using global::com.pridaro.clbelusi;
 namespace com.pridaro.ciconto.entity {
 using System;
 using System.Configuration;
 using System.Data.SqlTypes;
 
-using com.pridaro;
-using com.pridaro.clbelusi;
 
 public abstract partial class T_SALDIBase : Entity, IEntity
 {

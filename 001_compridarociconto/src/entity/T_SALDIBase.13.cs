@@ -1,4 +1,3 @@
-using SQLite.NET;
 using System.Windows.Forms;
 using com.pridaro.ciconto.util;
 

@@ -1,7 +1,5 @@
 using System;
 
-using com.pridaro.ciconto.entity.manager;
-using com.pridaro.ciconto.dbmanager;
 
 namespace com.pridaro.ciconto.entity
 {

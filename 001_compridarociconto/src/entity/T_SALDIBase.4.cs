@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using com.pridaro;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.exceptions;
 using com.pridaro.ciconto.util;
-using com.pridaro.model;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,9 +1,7 @@
-using dalsaFen;
 using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using com.pridaro.util.entity;
 namespace com.pridaro.ciconto.entity{
   public abstract partial class T_SALDIBase : Entity , IEntity
   {

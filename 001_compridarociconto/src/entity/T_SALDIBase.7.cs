@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.entity.wrapper;
 
 namespace com.pridaro.ciconto.entity {
 	/// <summary>

@@ -4,8 +4,6 @@ namespace com.pridaro.ciconto.entity{
 	using System.Data.SqlClient;
 	using System.ComponentModel.Design;
 	using System.Windows.Forms;
-	using com.pridaro.flexproject;
-	using com.pridaro.sql.adapter;
     using System.Data.SqlTypes;
 	
 	/// <summary>

@@ -2,7 +2,6 @@
 
 using System;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.app;
 
 #endregion
 

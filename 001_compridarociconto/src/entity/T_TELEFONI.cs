@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using com.pridaro.ciconto.util;
-using SQLite.NET;
 
 namespace com.pridaro.ciconto.entity
 {

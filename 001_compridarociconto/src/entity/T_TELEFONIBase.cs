@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Transactions;
-using  com.pridaro.lib;
 
 namespace com.pridaro.ciconto.entity {
 /// <summary>

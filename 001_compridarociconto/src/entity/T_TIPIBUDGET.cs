@@ -1,5 +1,4 @@
 using System;
-using com.pridaro.DataLayer;
 
 namespace com.pridaro.ciconto.entity
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using Sistema;
 
 
 

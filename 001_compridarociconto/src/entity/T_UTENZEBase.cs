@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 
-using SystemPro;
-using Base;
-using Common;
 
 
 namespace com.pridaro.ciconto.entity { 	

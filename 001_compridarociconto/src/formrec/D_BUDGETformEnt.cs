@@ -4,14 +4,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using com.pridaro.ciconto.Resources;
 
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.mapper;
 
-using com.pridaro.ciconto.Controls;
 
 using com.pridaro.ciconto.guicomp.calculator;
+using FieldDef = com.pridaro.ciconto.util.ColumnDef;
 
 #endregion
 

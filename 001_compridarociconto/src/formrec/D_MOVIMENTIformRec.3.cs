@@ -1,14 +1,11 @@
-using pridaroExceptions = com.pridaro.ciconto.exceptions;
 using entities = com.pridaro.ciconto.entity;
 using mappers = com.pridaro.ciconto.mapper;
 using util = com.pridaro.ciconto.util;
 using layout = com.pridaro.ciconto.layout;
-using entityguicomps = com.pridaro.ciconto.entityguicomps;
-using admin = com.pridaro.ciconto.admin;
-using pack = com.pridaro.ciconto.ws.pack;
+using calculator = com.pridaro.ciconto.guicomp.calculator;
+using cercavoce = com.pridaro.ciconto.guicomp.cercavoce;
 using com.pridaro.ciconto.guicomp;
 using com.pridaro.ciconto.db;
-using com.pridaro.ciconto.guicomp.imgview;
 
 using System.Windows.Forms;
 
@@ -248,28 +245,28 @@ namespace com.pridaro.ciconto.formrec
             // Tab change notifications are fired again after loading, with a null sender value, so
             // each tab's state is rebuilt from the loaded values. The first argument is the tab
             // index.
-            base.Tab_FieldValueChanged_Cleanup();
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[commessa], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataScadenza], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataInizioCompetenza], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataScadenzaCompetenza], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[verificato], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[straordinario], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[rivendibile], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[promemoria], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[impattotasse], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[chiBeneficia], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[numeroBeneficiari], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[nullDebitoCredito], null);
-            base.Tab_FieldValueChanged(0, (FieldControl)fieldControls[quotaCapitale], null);
-            base.Tab_FieldValueChanged(1, (FieldControl)fieldControls[nazione], null);
-            base.Tab_FieldValueChanged(1, (FieldControl)fieldControls[comuneprovincia], null);
-            base.Tab_FieldValueChanged(1, (FieldControl)fieldControls[cap], null);
-            base.Tab_FieldValueChanged(1, (FieldControl)fieldControls[localita], null);
-            base.Tab_FieldValueChanged(2, (FieldControl)fieldControls[attachmentFileControl], null);
-            base.Tab_FieldValueChanged(2, (FieldControl)fieldControls[numero], null);
-            base.Tab_FieldValueChanged(2, (FieldControl)fieldControls[audioControl1], null);
-            base.Tab_FieldValueChanged(2, (FieldControl)fieldControls[imageControl1], null);
+            this.Tab_FieldValueChanged_Cleanup();
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[commessa], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataScadenza], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataInizioCompetenza], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[dataScadenzaCompetenza], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[verificato], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[straordinario], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[rivendibile], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[promemoria], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[impattotasse], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[chiBeneficia], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[numeroBeneficiari], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[nullDebitoCredito], null);
+            this.Tab_FieldValueChanged(0, (FieldControl)fieldControls[quotaCapitale], null);
+            this.Tab_FieldValueChanged(1, (FieldControl)fieldControls[nazione], null);
+            this.Tab_FieldValueChanged(1, (FieldControl)fieldControls[comuneprovincia], null);
+            this.Tab_FieldValueChanged(1, (FieldControl)fieldControls[cap], null);
+            this.Tab_FieldValueChanged(1, (FieldControl)fieldControls[localita], null);
+            this.Tab_FieldValueChanged(2, (FieldControl)fieldControls[attachmentFileControl], null);
+            this.Tab_FieldValueChanged(2, (FieldControl)fieldControls[numero], null);
+            this.Tab_FieldValueChanged(2, (FieldControl)fieldControls[audioControl1], null);
+            this.Tab_FieldValueChanged(2, (FieldControl)fieldControls[imageControl1], null);
 
             // A record that is not fully filled in is still being entered. The extended item
             // grammar is used only when there is at most one record.
@@ -346,7 +343,7 @@ namespace com.pridaro.ciconto.formrec
             if (!(abilitaz is entities.SYS_ABILITACAMPI_voci) && !(abilitaz is entities.SYS_ABILITACAMPI_pagamenti))
                 return;
 
-            util.Defs defs = mappers.D_MOVIMENTIMapper.getInstance().defs;           
+            util.ColumnDef[] defs = mappers.D_MOVIMENTIMapper.getInstance().defs;           
 
             mappers.Mapper abilitazmap = null;
             if (abilitaz is entities.SYS_ABILITACAMPI_voci)

@@ -6,10 +6,7 @@ using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.util;
 using System.Data.SqlTypes;
-using com.pridaro.ciconto.searchdlg;
 using com.pridaro.ciconto.guicomp.giudizi;
-using com.pridaro.ciconto.updatedlg;
-using com.pridaro.ciconto.editpick;
 namespace com.pridaro.ciconto.formrec
 {
 	public partial class D_MOVIMENTIformRec : FormRecControl

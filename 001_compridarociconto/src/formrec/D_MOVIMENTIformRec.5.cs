@@ -1,4 +1,3 @@
-using com.pridaro.ciconto.osfunctions;
 using System;
 using System.Collections.Generic;
 
@@ -7,34 +6,18 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using com.pridaro.ciconto.entity;
-using com.layout.commons.ui;
 using com.pridaro.ciconto.guicomp;
-using com.pridaro.ciconto.guicomp.dialog;
-using com.pridaro.ciconto.guicomp.management;
 using com.pridaro.ciconto.guicomp.relcontrol;
-using com.pridaro.ciconto.guicomp.buttoncontrol;
-using com.pridaro.ciconto.guicomp.ipasegrid;
-using com.pridaro.ciconto.session;
 using com.pridaro.ciconto.layout;
-using com.pridaro.ciconto.frame;
-using com.pridaro.ciconto.log;
 
-using com.pridaro.ciconto.command;
 using com.pridaro.ciconto.mapper;
 
-using com.pridaro.ciconto.reports.entity;
-using com.pridaro.ciconto.categories;
 
-using com.pridaro.ciconto.reports;
-using com.pridaro.ciconto.reports.mdf;
 
-using com.pridaro.ciconto.categories.ui;
 
 using com.pridaro.ciconto.guicomp.calculator;
 
 using com.pridaro.ciconto.guicomp.datetime;
-using com.pridaro.ciconto.guicomp.combodataprovider;
-using com.pridaro.ciconto.plugin;
 
 
 

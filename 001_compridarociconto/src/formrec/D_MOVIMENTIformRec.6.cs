@@ -12,7 +12,6 @@ namespace com.pridaro.ciconto.formrec
     using com.pridaro.ciconto.layout;
     using com.pridaro.ciconto.mapper;
     using com.pridaro.ciconto.util;
-    using com.pridaro.ciconto.guicomp.layout;
 
     public partial class D_MOVIMENTIformRec : FormRecControl, FormRec, ICommandExecuter, IFieldsForm, ILayoutComponent
     {

@@ -9,24 +9,15 @@ using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.guicomp.relcontrol;
 using com.pridaro.ciconto.formrec;
-using com.pridaro.ciconto.sql;
-using com.pridaro.ciconto.guiutil;
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.guicomp.gui;
 using System.IO;
 using com.pridaro.ciconto.guicomp.calculator;
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.db;
-using com.pridaro.ciconto.guicomp.type;
-using com.pridaro.ciconto.guicomp.editor;
 using com.pridaro.ciconto.guicomp.datetime;
 using com.pridaro.ciconto.guicomp.groupingcontrols;
 using com.pridaro.ciconto.guicomp.cercavoce;
-using com.pridaro.ciconto.services;
-using com.pridaro.ciconto.guicomp.zoom;
 using com.pridaro.ciconto.util;
-using com.pridaro.ciconto.attachment;
-using CToolkit.Messages;
 using com.pridaro.ciconto.guicomp.audio;
 using com.pridaro.ciconto.guicomp.attachment;
 
@@ -467,7 +458,7 @@ namespace com.pridaro.ciconto.formrec
 						c.BackColor = value;
 				}
 
-				foreach(com.pridaro.ciconto.layout.FieldControl fieldControl in fieldControls.Values)
+				foreach(FieldControl fieldControl in fieldControls.Values)
 				{
 					fieldControl.UpdateBackgroundColor(value, oldBackColor);
 				}

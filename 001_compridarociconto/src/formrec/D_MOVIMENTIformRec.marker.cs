@@ -5,28 +5,15 @@ using System.Windows.Forms;
 
 namespace com.pridaro.ciconto.formrec
 {
-	using StructureComponents;
 	using com.pridaro.ciconto;
 	using com.pridaro.ciconto.layout;
-	using com.pridaro.ciconto.barcontrol;
 	using com.pridaro.ciconto.guicomp.attachment;
-	using com.pridaro.ciconto.dbconnection;
 	using com.pridaro.ciconto.guicomp.calculator;
-	using com.pridaro.ciconto.dbconnection.sqlite;
 	using com.pridaro.ciconto.guicomp.relcontrol;
 	using com.pridaro.ciconto.guicomp.datetime;
-	using com.pridaro.ciconto.guicomp.folder;
-	using com.pridaro.ciconto.language;
-	using com.pridaro.ciconto.utility;
-	using System.Data.SQLite;
-	using com.pridaro.ciconto.guicomp.relcontrols;
-	using com.pridaro.ciconto.guicomp.webbrowser;
 	using com.pridaro.ciconto.guicomp.groupingcontrols;
 	using com.pridaro.ciconto.guicomp.image;
 	using com.pridaro.ciconto.guicomp.audio;
-	using com.pridaro.ciconto.print;
-	using com.pridaro.ciconto.barcontrol.treemenu;
-	using com.pridaro.ciconto.security;
 
 	public partial class D_MOVIMENTIformRec : FormRecControl, FormRec, ICommandExecuter, IFieldsForm, ILayoutComponent
 	{

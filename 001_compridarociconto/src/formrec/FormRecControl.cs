@@ -29,7 +29,7 @@ namespace com.pridaro.ciconto.formrec
 		protected bool loadingSavedValues;
 		protected bool fieldControlsChanged = false;
 
-		protected Hashtable fieldControls = new Hashtable();
+		protected FieldControlTable fieldControls = new FieldControlTable();
 		protected System.Collections.ArrayList _elencoAttachmentControls = new System.Collections.ArrayList(0);
 
 		protected MovimentiFilterConditions _filter_condition = null;
@@ -469,6 +469,10 @@ namespace com.pridaro.ciconto.formrec
 			fctrl.Active = active;
 			fctrl.ReadOnly = read_only;
 			fieldControls.Add(ctrl, fctrl);
+		}
+		protected void AddFieldControl(System.Windows.Forms.Control ctrl, int field_idx, bool active, System.Windows.Forms.Control hideshow_control)
+		{
+			AddFieldControl(ctrl, field_idx, active, new System.Windows.Forms.Control[] { hideshow_control });
 		}
 		protected void AddFieldControl(System.Windows.Forms.Control ctrl, int field_idx, bool active, System.Windows.Forms.Control[] hideshow_controls)
 		{

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.localized;
 using com.pridaro.ciconto.anag;
-using com.pridaro.ciconto.guicomp.formedit;
-using com.pridaro.ciconto.guicomp.memo;
 using com.pridaro.ciconto.guicomp;
-using com.pridaro.ciconto.guicomp.gradientbutton;
 using com.pridaro.ciconto.mapper;
 
 namespace  com.pridaro.ciconto.formrec

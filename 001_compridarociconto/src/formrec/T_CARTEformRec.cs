@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using com.pridaro.ciconto.guicomp;
-using com.pridaro.ciconto.mclient;
 using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.entity;

@@ -3,22 +3,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using com.pridaro.ciconto.app;
 using com.pridaro.ciconto.guicomp;
 using com.pridaro.ciconto.guicomp.calculator;
-using com.pridaro.ciconto.guicomp.ctrlhelper;
-using com.pridaro.ciconto.guicomp.gridhelper;
-using com.pridaro.ciconto.guicomp.gridhelper.dragdrop;
 using com.pridaro.ciconto.guicomp.relcontrol;
-using com.pridaro.ciconto.guicomp.treehelper;
-using com.pridaro.ciconto.guicomp.treehelper.dragdrop;
 using com.pridaro.ciconto.layout;
-using com.pridaro.ciconto.layout.commands;
-using com.pridaro.ciconto.layout.enums;
-using com.pridaro.ciconto.layout.exporttool;
-using com.pridaro.ciconto.layout.mdi;
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.string_id;
 
 namespace com.pridaro.ciconto.formrec {
 	/// <summary>

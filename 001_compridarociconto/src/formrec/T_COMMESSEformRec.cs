@@ -6,11 +6,8 @@ using System.Windows.Forms;
 
 using com.pridaro.ciconto.guicomp;
 using com.pridaro.ciconto.guicomp.calculator;
-using com.pridaro.ciconto.guicomp.ctrlhelper;
-using com.pridaro.ciconto.guicomp.gridhelper;
 using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.string_id;
 
 namespace com.pridaro.ciconto.formrec {
 	public class T_COMMESSEformRec :  FormRecControl

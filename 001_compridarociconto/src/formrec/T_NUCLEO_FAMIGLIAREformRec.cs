@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.exceptions;
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.guicomp.relcontrol;
 using com.pridaro.ciconto.layout;

@@ -9,11 +9,6 @@ using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.guicomp;
 using com.pridaro.ciconto.guicomp.relcontrol;
 using com.pridaro.ciconto.guicomp.image;
-using com.pridaro.ciconto.guicomp.multiselect;
-using com.pridaro.ciconto.guicomp.search;
-using com.pridaro.ciconto.guicomp.summary;
-using com.pridaro.ciconto.guicomp.reports;
-using com.pridaro.ciconto.guicomp.validator;
 
 namespace com.pridaro.ciconto.formrec {
 	public class T_UTENZEformRec : FormRecControl {

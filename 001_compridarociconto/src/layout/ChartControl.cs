@@ -10,8 +10,6 @@ using System.ComponentModel;
 using com.pridaro.ciconto.util;
 using com.pridaro.ciconto.mapper;
 
-using avatar.data;
-using avatar.util;
 
 namespace com.pridaro.ciconto.layout{
 	

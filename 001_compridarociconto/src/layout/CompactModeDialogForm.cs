@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using com.pridaro.ciconto.guicomp.image;
-using com.pridaro.ciconto.guicomp.couple;
 using System.Diagnostics;
 
 namespace com.pridaro.ciconto.layout{
@@ -260,7 +259,8 @@ namespace com.pridaro.ciconto.layout{
 		/// Opens the page in the default browser through the shell.
 		/// </summary>
 		private void imageButton1_Click(object sender, EventArgs e) {
-			Process.Start("https://www.vendor.example/videodemo/tre-versioni-base-ridotto-completo-gratuiti/");
+			try { Process.Start("https://www.vendor.example/videodemo/tre-versioni-base-ridotto-completo-gratuiti/"); }
+			catch (System.ComponentModel.Win32Exception) { }
 		}
 	}
 }

@@ -37,6 +37,8 @@ namespace com.pridaro.ciconto.layout
 
     [System.Runtime.InteropServices.DllImport("uxtheme", CharSet = System.Runtime.InteropServices.CharSet.Unicode, ExactSpelling = true)]
     protected static extern IntPtr GetWindowTheme(IntPtr hWnd);
+    // The uxtheme library exists only on Windows; elsewhere the theme calls are skipped.
+    protected static readonly bool UXTHEME = Environment.OSVersion.Platform == PlatformID.Win32NT;
 
     protected static readonly Color TOPBAR_BACKCOLOR = Color.FromArgb(207, 219, 230);
     protected static readonly Color LAYOUTCOMPONENT_BACKCOLOR = TOPBAR_BACKCOLOR;
@@ -150,7 +152,7 @@ namespace com.pridaro.ciconto.layout
         ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).CheckFlatStyle = System.Windows.Forms.FlatStyle.Flat;
         ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).CheckBackColor = System.Drawing.Color.Transparent;
         // Touching Handle forces the window to be created before any theme call on it.
-        GetWindowTheme(ctr.Handle);
+        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
         // From here on the inner control is the one restyled and resized, not the nullable
         // wrapper. ctrPar still refers to the wrapper's parent.
         ctr = ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).InnerControl;
@@ -158,10 +160,10 @@ namespace com.pridaro.ciconto.layout
 
       if (ctr is DateTimePicker || ctr is Button)
       {
-        GetWindowTheme(ctr.Handle);
+        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
         // Passing null for both names resets the visual style on this window, so these controls
         // draw in the classic look that fits the flat theme.
-        SetWindowTheme(ctr.Handle, null, null);
+        if (UXTHEME) SetWindowTheme(ctr.Handle, null, null);
       }
 
       if (ctr is LayoutControl)

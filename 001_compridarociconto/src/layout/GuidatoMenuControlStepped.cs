@@ -8,14 +8,9 @@ using System.Windows.Forms;
 
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.guicomp.relcontrol;
-using com.pridaro.ciconto.support;
 
-using dalsaFen;
 using com.pridaro.ciconto.guicomp;
-using com.pridaro.ciconto.appcomp;
-using com.pridaro.ciconto.win2000;
 
-using com.pridaro.ciconto.LanguageResources;
 
 namespace com.pridaro.ciconto.layout {
 	public class GuidatoMenuControlStepped : GuidatoMenuControl {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.guicomp.calculator;
-using com.pridaro.ciconto.guicomp.relcontrol.dialog;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.layout

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using com.pridaro.ciconto.mapper;
 
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.guicomp.crud;
-using com.pridaro.util.components;
 
 using SHDocVw;
 
@@ -57,8 +55,8 @@ namespace com.pridaro.ciconto.layout
 			// designer text.
 			lbCopyright.Text = "2010-"+DateTime.Now.Year+" pridaRo";			
 			
-			loginLb.Text = sysinfo.Webuser;
-			pwdLb.Text = sysinfo.Webpassword;
+			loginLb.Text = sysinfo.Webuser.IsNull ? "" : sysinfo.Webuser.Value;
+			pwdLb.Text = sysinfo.Webpassword.IsNull ? "" : sysinfo.Webpassword.Value;
 		}
 
 		protected override void Dispose( bool disposing )

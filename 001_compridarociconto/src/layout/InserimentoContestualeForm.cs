@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.formrec;
-using com.pridaro.ciconto.guicomp.crud;
 
 
 namespace com.pridaro.ciconto.layout {

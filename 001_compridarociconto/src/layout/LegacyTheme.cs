@@ -47,6 +47,8 @@ namespace com.pridaro.ciconto.layout {
          
         [DllImport("uxtheme", CharSet=CharSet.Unicode)]
         protected static extern IntPtr GetWindowTheme(IntPtr hWnd);
+        // The uxtheme library exists only on Windows; elsewhere the theme calls are skipped.
+        protected static readonly bool UXTHEME = Environment.OSVersion.Platform == PlatformID.Win32NT;
 
         public String Name {
             get {
@@ -172,7 +174,7 @@ namespace com.pridaro.ciconto.layout {
             if (ctr is NullableContainerControl) {
                 ((NullableContainerControl) ctr).CheckFlatStyle = FlatStyle.Standard;
                 ((NullableContainerControl) ctr).CheckBackColor= Color.Transparent;
-                IntPtr themehandle = GetWindowTheme(ctr.Handle);
+                IntPtr themehandle = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
                 // From here on ctr is the inner control, so the styling and the final move and
                 // resize apply to it, not to the nullable wrapper around it.
                 ctr = ((NullableContainerControl)ctr).InnerControl;
@@ -180,10 +182,10 @@ namespace com.pridaro.ciconto.layout {
             }
             // Reading ctr.Handle creates the window handle if it does not exist yet;
             // SetWindowTheme below needs a real handle.
-            IntPtr handle = GetWindowTheme(ctr.Handle);
+            IntPtr handle = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
             // Passing empty strings for both theme names turns off visual styles for the picker,
             // so the colours and borders set here are drawn instead of the system theme.
-            if (ctr is DateTimePicker) SetWindowTheme(ctr.Handle, "", "");
+            if (UXTHEME && ctr is DateTimePicker) SetWindowTheme(ctr.Handle, "", "");
             if (ctr is LayoutControl) {
                 ((LayoutControl) ctr).BackColor = noBkg ? Color.Transparent : LAYOUTCOMPONENT_BACKCOLOR;
             } else if (ctr is Label) {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.guicomp.relcontrol;
-using com.pridaro.ciconto.guicomp.@base;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.layout
@@ -378,11 +377,11 @@ namespace com.pridaro.ciconto.layout
                 IEntity entity = null;
                 if (records == null || records.Count == 0)
                 {
-                    entity = _guimapper.Mapper.createEntityInstance();
+                    entity = (IEntity)_guimapper.Mapper.createEntityInstance();
                 }
                 else
                 {
-                    entity = records[0];
+                    entity = (IEntity)records[0];
                 }
 
                 // The visibility handler is detached before Setup and attached again afterwards,

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using com.pridaro.ciconto;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.setup;
 using com.pridaro.ciconto.guicomp.groupingcontrols;
 
 namespace com.pridaro.ciconto.layout

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.guicomp.relcontrol;
 using com.pridaro.ciconto.guicomp.groupingcontrols;
-using com.pridaro.ciconto.gui.embeddedcontrols.excel;
-using com.pridaro.ciconto.gui.embeddedcontrols;
 
 namespace com.pridaro.ciconto.layout
 {
@@ -401,7 +399,7 @@ namespace com.pridaro.ciconto.layout
 			string where = CondizioneRicerca.Where();
 
 			if(Context.LOG_MODE)
-				com.pridaro.util.ErrorLog.MessageRoutine("MovimentiFilterForm.UpdateTotals1 - COND: '" + where + "'");
+				com.pridaro.ciconto.ErrorLog.MessageRoutine("MovimentiFilterForm.UpdateTotals1 - COND: '" + where + "'");
 				
 			string join = CondizioneRicerca.Join();
 
@@ -562,7 +560,7 @@ namespace com.pridaro.ciconto.layout
 				catch(Exception exc)
 				{
 					if(Context.LOG_MODE)
-						com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportFilteredOnCondition", exc);
+						com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportFilteredOnCondition", exc);
 				}
 
 				sw.Close();
@@ -590,7 +588,7 @@ namespace com.pridaro.ciconto.layout
 				catch(Exception exc)
 				{
 					if(Context.LOG_MODE)
-						com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportTotali", exc);
+						com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportTotali", exc);
 				}
 
 				sw.Close();
@@ -630,7 +628,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : inizio1", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : inizio1", exc);
 					}
 
 					try
@@ -640,7 +638,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : fine1", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : fine1", exc);
 					}
 				}
 			}
@@ -665,7 +663,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : importoMin1", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : importoMin1", exc);
 					}
 
 					try
@@ -675,7 +673,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : importoMax1", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.UpdateControls1 : importoMax1", exc);
 					}
 				}
 			}
@@ -784,7 +782,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : inizio2", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : inizio2", exc);
 					}
 
 					try
@@ -794,7 +792,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : fine2", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : fine2", exc);
 					}
 				}
 			}
@@ -816,7 +814,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : importoMin2", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : importoMin2", exc);
 					}
 
 					try
@@ -826,7 +824,7 @@ namespace com.pridaro.ciconto.layout
 					catch(Exception exc)
 					{
 						if(Context.LOG_MODE)
-							com.pridaro.util.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : importoMax2", exc);
+							com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm._condition2_ConditionsChanged : importoMax2", exc);
 					}
 				}
 			}

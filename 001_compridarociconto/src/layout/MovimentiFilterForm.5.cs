@@ -7,15 +7,11 @@ namespace com.pridaro.ciconto.layout
     using com.pridaro.ciconto.guicomp.relcontrol;
     using com.pridaro.ciconto.entity;
     using com.pridaro.ciconto.mapper;
-    using com.pridaro.ciconto.guicomp.textboxvalidator;
     using com.pridaro.ciconto.guicomp.image;
-    using com.pridaro.ciconto.guicomp.customcolumn;
     using com.pridaro.ciconto.util;
-    using com.pridaro.ciconto.input;
     using com.pridaro.ciconto.guicomp.groupingcontrols;
     using com.pridaro.ciconto.db;
     using System.Data;
-    using System.Data.SQLite;
 
     #endregion using
 

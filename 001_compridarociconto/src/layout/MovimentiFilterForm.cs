@@ -4,14 +4,10 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
-using mReportUtils;
-using com.pridaro.ciconto.dbobj;
-using com.pridaro.ciconto.utilita;
 using com.pridaro.ciconto.guicomp.calculator;
 using com.pridaro.ciconto.guicomp.groupingcontrols;
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.guicomp.relcontrol;
-using com.pridaro.ciconto.guicomp.utility;
 using com.pridaro.ciconto.mapper;
 
 namespace com.pridaro.ciconto.layout

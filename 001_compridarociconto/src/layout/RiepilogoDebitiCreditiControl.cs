@@ -6,9 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.messages;
-using com.pridaro.ciconto.utilities;
-using com.pridaro.ciconto.functions;
 
 namespace com.pridaro.ciconto.layout
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.sqlutility;
 using com.pridaro.ciconto.guicomp.image;
 
 
@@ -505,7 +504,7 @@ namespace com.pridaro.ciconto.layout
                     else {
 					// check bottone 7g, 30gg, 30gg prec
 					if( ( ((Control)sender).Tag is int) ) { gg = (int)((Control)sender).Tag; }
-					else { try { gg = int.Parse( Convert.ToString( ((Control)sender).Tag)); } catch( Exception x ) {if( Context.LOG_MODE) { com.pridaro.ciconto.layout.ErrorLog.NotedErrorRoutine("ScadenziarioControl.btVediXX_CheckedChanged : gg parse", x); } }}
+					else { try { gg = int.Parse( Convert.ToString( ((Control)sender).Tag)); } catch( Exception x ) {if( Context.LOG_MODE) { com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("ScadenziarioControl.btVediXX_CheckedChanged : gg parse", x); } }}
                         // A negative Tag counts backwards from today. Tag "-30" gives today-30 ..
                         // today, and Tag "7" gives today .. today+7.
                         if (gg < 0) {

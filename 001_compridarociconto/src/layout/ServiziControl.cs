@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using com.pridaro.ciconto.layout;
-using com.pridaro.ciconto.bean;
-using com.pridaro.ciconto.ui;
-using com.pridaro.ciconto.bsobj;
-using com.pridaro.ciconto.bs;
 using System.Drawing;
 using System.Diagnostics;
 using System.ComponentModel;
-using com.pridaro.action;
 
 namespace com.pridaro.ciconto.layout
 {
@@ -258,9 +253,10 @@ namespace com.pridaro.ciconto.layout
 
         private void contactUsLL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The shell opens the mailto link with the default mail client; Process.Start throws
-            // Win32Exception when no handler is registered.
-            System.Diagnostics.Process.Start("Mailto:support@vendor.example");
+            // The shell opens the mailto link with the default mail client; with no handler
+            // registered nothing opens.
+            try { System.Diagnostics.Process.Start("Mailto:support@vendor.example"); }
+            catch (System.ComponentModel.Win32Exception) { }
         }
 
         private void btImportFile_Click(object sender, EventArgs e)
@@ -279,9 +275,9 @@ namespace com.pridaro.ciconto.layout
 
         private void excelLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The shell opens the instructions page in the default browser, with the same
-            // exception when no handler exists.
-            System.Diagnostics.Process.Start("https://www.vendor.example/supporto/manuali/importa-da-excel/");
+            // The shell opens the instructions page in the default browser, if there is one.
+            try { System.Diagnostics.Process.Start("https://www.vendor.example/supporto/manuali/importa-da-excel/"); }
+            catch (System.ComponentModel.Win32Exception) { }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using com.pridaro.ciconto.mapper;
-using com.pridaro.ciconto.codec;
 
 namespace com.pridaro.ciconto.layout
 {

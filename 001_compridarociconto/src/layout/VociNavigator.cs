@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using com.pridaro.ciconto.guicomp.relcontrol;
 using com.pridaro.ciconto.mapper;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.control;
 
 namespace com.pridaro.ciconto.layout
 {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using com.pridaro.ciconto.guicomp.image;
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.mapper;
-using Vocale;
+using Grammatica = Vocale.Grammatica;
 
 #endregion
 
@@ -827,10 +827,10 @@ namespace com.pridaro.ciconto.layout
                 return false;
 
             // The engine must be running before the grammar can be set.
-            if (!Vocale.Vocale.Start())
+            if (!Vocale.Start())
                 return false;
 
-            Vocale.Vocale.SetGrammaticaVocale(grammatica);
+            Vocale.SetGrammaticaVocale(grammatica);
             if (_grammatica != grammatica)
             {
                 // The array has one slot per table entry; entries skipped below leave a null slot.

@@ -75,10 +75,10 @@ namespace com.pridaro.ciconto.mapper
         {
             List<Entity> result = new List<Entity>();
             //crateGruppoR
-            List<T_GRUPPIR> glist = T_GRUPPIRMapper.getInstance().selectByRiclassificazione(budget_group.Budgetriclassificazione, true);
+            List<Entity> glist = T_GRUPPIRMapper.getInstance().selectByRiclassificazione(budget_group.Budgetriclassificazione, true);
             foreach (T_GRUPPIR g in glist)
             {
-                List<F_VOCE> vocelist = F_VOCEMapper.getInstance().selectByGruppoR(g, true);
+                List<Entity> vocelist = F_VOCEMapper.getInstance().selectByGruppoR(g, true);
                 foreach (F_VOCE voce in vocelist)
                 {
                     D_BUDGET res = new D_BUDGET();

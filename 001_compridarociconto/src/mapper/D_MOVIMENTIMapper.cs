@@ -11,7 +11,6 @@ using System.IO;
 
 using com.pridaro.ciconto.entity;
 using com.pridaro.ciconto.db;
-using com.pridaro.ciconto.importexport;
 using com.pridaro.ciconto.layout;
 using com.pridaro.ciconto.util;
 

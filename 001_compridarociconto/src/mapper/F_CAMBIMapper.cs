@@ -23,6 +23,9 @@ namespace com.pridaro.ciconto.mapper
 	/// </summary>
 	public class F_CAMBIMapper : Mapper
 	{
+		// F_CAMBI column indexes the exchange-rate dialog binds.
+		public enum F_CAMBIField { Cambiovalutacodice = F_CAMBIBase.CAMBIOTIPOVALUTA, Cambiodataora = F_CAMBIBase.CAMBIODATAORA, Cambiocambio = F_CAMBIBase.CAMBIOCAMBIO }
+
 		#region Singleton
 		/// <summary>
 		/// Built lazily by getInstance and kept for the life of the process; all callers share this

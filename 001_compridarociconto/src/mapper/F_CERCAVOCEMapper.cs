@@ -9,7 +9,6 @@ using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.entity;
 using Finisar.SQLite;
 using System.IO;
-using com.pridaro.ciconto.lang;
 using com.pridaro.ciconto;
 
 namespace com.pridaro.ciconto.mapper

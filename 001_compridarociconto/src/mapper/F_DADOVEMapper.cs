@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 
 using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.Stampa;
 using com.pridaro.ciconto.layout;
 
 using Finisar.SQLite;

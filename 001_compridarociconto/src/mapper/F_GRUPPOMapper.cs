@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.layout;
-using com.pridaro.ciconto.legacy;
 using com.pridaro.ciconto.entity;
 
 using Finisar.SQLite;

@@ -1,7 +1,6 @@
 using Finisar.SQLite;
 
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.helper;
 using com.pridaro.ciconto.layout;
 
 namespace com.pridaro.ciconto.mapper

@@ -140,9 +140,9 @@ namespace com.pridaro.ciconto.mapper
         {
             ColumnDef[] commonDefs = D_BUDGETMapper.getInstance().defs;
             this.defs = new ColumnDef[] { commonDefs[(int)D_BUDGETCol.ANNO],
-                                          commonDefs[(int)D_BUDGETCol.DESCRIZIONE],
                                           commonDefs[(int)D_BUDGETCol.TIPO],
-                                          commonDefs[(int)D_BUDGETCol.RICLASSIFICAZIONE] };
+                                          commonDefs[(int)D_BUDGETCol.RICLASSIFICAZIONE],
+                                          commonDefs[(int)D_BUDGETCol.DESCRIZIONE] };
             foreach (ColumnDef def in this.defs)
                 def.tableMapper = this;
            

@@ -330,6 +330,12 @@ namespace com.pridaro.ciconto.util
 			}
 		}
 
+		// Foreign key on the code column (index 0) of the referenced table.
+		public void setForeignKey(Mapper tableMapper)
+		{
+			setForeignKey(tableMapper, 0);
+		}
+
 		public void setForeignKey(Mapper tableMapper, int fieldIndex)
 		{
 			// The F_COMUNE branch passes null, the same as the final branch; only F_DADOVE seeds a

@@ -295,7 +295,7 @@ namespace BRIRONIX
             if (string.IsNullOrEmpty(className))
             {
                 sb.Append("<tr>");
-                sb.AppendFormat("<td>{0}</td>", title);
+                sb.AppendFormat("<td>{0}</td>", System.Net.WebUtility.HtmlEncode(title));
             }
             else
             {
@@ -473,7 +473,7 @@ namespace BRIRONIX
             if (string.IsNullOrEmpty(className))
             {
                 sb.Append("<Row>");
-                sb.AppendFormat("<Cell ss:Index=\"2\" ss:StyleID=\"s77\"><Data ss:Type=\"String\">{0}</Data></Cell>", title);
+                sb.AppendFormat("<Cell ss:Index=\"2\" ss:StyleID=\"s77\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Net.WebUtility.HtmlEncode(title));
             }
             else
             {
@@ -521,19 +521,20 @@ namespace BRIRONIX
                         break;
                     default:
                         if (ShowNums) sb.AppendFormat("<Cell ss:StyleID=\"s73\"><Data ss:Type=\"Number\">{0:0}</Data></Cell>" +
-                                   "<Cell ss:StyleID=\"s73\"><Data ss:Type=\"Number\">{1:#,##0.00}</Data></Cell>", row.TimeSpans[i].Num, row.TimeSpans[i].Amount);
-                        else sb.AppendFormat("<Cell ss:StyleID=\"s73\"><Data ss:Type=\"Number\">{0:#,##0.00}</Data></Cell>", row.TimeSpans[i].Amount);
+                                   "<Cell ss:StyleID=\"s73\"><Data ss:Type=\"Number\">{1:0.00}</Data></Cell>", row.TimeSpans[i].Num, row.TimeSpans[i].Amount);
+                        else sb.AppendFormat("<Cell ss:StyleID=\"s73\"><Data ss:Type=\"Number\">{0:0.00}</Data></Cell>", row.TimeSpans[i].Amount);
                         break;
                 }
             }
             if (totals)
             {
                 string forFormula3;
+                int tc = ShowNums ? 3 : 2;
                 // For item rows, the share is this row's total amount (3 columns left of the
-                // percent cell) divided by the Total row's amount in the same column. For the
+                // percent cell, 2 without counts) divided by the Total row's amount in the same column. For the
                 // Total row itself, the item shares above are summed instead.
                 if (className == null || !(className.Equals("_total")))
-                     forFormula3 = "=IF(OR(R[" + (totvoci-numvoce) + "]C[-3]=0,LEN(R[" + (totvoci - numvoce) + "]C[-3])=0),0,RC[-3]/R[" + (totvoci - numvoce) + "]C[-3])";
+                     forFormula3 = "=IF(OR(R[" + (totvoci-numvoce) + "]C[-" + tc + "]=0,LEN(R[" + (totvoci - numvoce) + "]C[-" + tc + "])=0),0,RC[-" + tc + "]/R[" + (totvoci - numvoce) + "]C[-" + tc + "])";
                 else forFormula3 = (totvoci > 0) ? "=SUM(R[-" + totvoci + "]C:R[-1]C)" : "=0";
                 String forFormula2 = forFormula3;
                 StringBuilder forTotColFormula = new StringBuilder();

@@ -105,7 +105,7 @@ namespace mReport
         public void LoadLocales()
         {
             string fileDir = Path.GetDirectoryName(Application.ExecutablePath);
-            string localeFile = string.Format("{0}\\report_locale.xml", fileDir);
+            string localeFile = Path.Combine(fileDir, "report_locale.xml");
             if (!File.Exists(localeFile))
             {
                 throw new LocaleNotFoundException();

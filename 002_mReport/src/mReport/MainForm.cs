@@ -27,17 +27,17 @@ namespace mReport
 		@"  
 		(
 			(
-				STRFTIME(""%Y"", MovDatacompini) <= @year 
+				STRFTIME(""%Y"", D_MOVIMENTI.MovDatacompini) <= @year 
 					AND	
-						STRFTIME(""%Y"", MovDatacompfine) >= @year
+						STRFTIME(""%Y"", D_MOVIMENTI.MovDatacompfine) >= @year
 			)
 			OR
-			strftime(""%Y"", MovDatamov) = @year AND Month <= @month
+			strftime(""%Y"", D_MOVIMENTI.MovDatamov) = @year AND Month <= @month
 		)
 		";
 		private const String _recordingPattern =
-		@"strftime(""%Y"", MovDatamov) = @year AND Month <= @month";
-		private const String _limitPattern = "AND MovImporto < 999999";
+		@"strftime(""%Y"", D_MOVIMENTI.MovDatamov) = @year AND Month <= @month";
+		private const String _limitPattern = "AND D_MOVIMENTI.MovImporto < 999999";
 		/// <summary>
 		/// Counts movements and finds their first and last recording dates. The external_join and
 		/// external_where markers are replaced before the query runs.
@@ -315,6 +315,7 @@ namespace mReport
 			this.reportMethodSelectionBox.PaletteMode = PaletteMode.ProfessionalOffice2003;
 			this.reportMethodSelectionBox.Size = new System.Drawing.Size(478, 21);
 			this.reportMethodSelectionBox.TabIndex = 3;
+			this.reportMethodSelectionBox.SelectedIndexChanged += new EventHandler(this.reportMethodSelectionBox_SelectedIndexChanged);
 			// 
 			// reportTypeSelectionBox
 			// 
@@ -499,7 +500,7 @@ namespace mReport
 
 		private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
-
+			if (_parentForm != null) _parentForm.Close();
 		}
 
 		private void timer_Tick(object sender,EventArgs e)
@@ -615,12 +616,15 @@ namespace mReport
 						CreateTableReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,true);
 						break;
 					case 1:
-						CreateTableReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,false);
+						CreateTableReport(query.Replace("/*limit*/",_limitPattern),groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,true);
 						break;
 					case 2:
-						CreateGraphicsReport(GraphicsType.Histogram,query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties);
+						CreateTableReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,false);
 						break;
 					case 3:
+						CreateGraphicsReport(GraphicsType.Histogram,query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties);
+						break;
+					case 4:
 						CreateGraphicsReport(GraphicsType.Pie,query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties);
 						break;
 				}
@@ -702,6 +706,9 @@ namespace mReport
 						strbuild = CreateXMLReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,true);
 						break;
 					case 1:
+						strbuild = CreateXMLReport(query.Replace("/*limit*/",_limitPattern),groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,true);
+						break;
+					case 2:
 						strbuild = CreateXMLReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,false);
 						break;
 				}
@@ -744,7 +751,7 @@ namespace mReport
 			dayTranslation.Add("5", STR_FRIDAY);
 			dayTranslation.Add("6", STR_SATURDAY);
 			//---parameters
-			query = query.Replace("/*limit*/",String.Empty);
+			query = query.Replace("/*limit*/",String.Empty); // the 'max' type puts _limitPattern here first
 			// With monthly grouping the time column is the month number (1 to 12). With yearly
 			// grouping it is the four-digit year and the year filter becomes 1=1, so every year is
 			// included.
@@ -878,9 +885,9 @@ namespace mReport
 					}
                     if (useCompetence)
                     {
-						// A movement without both competence dates is booked whole at its
-						// recording time.
-						if (r.IsDBNull(4) || r.IsDBNull(5))
+						// A movement without both competence dates, or whose end is not after its
+						// start, is booked whole at its recording time.
+						if (r.IsDBNull(4) || r.IsDBNull(5) || r.GetDateTime(4) >= r.GetDateTime(5))
 						{
 							negativePivot.Add(name,time,num,-amount);
 						}
@@ -959,7 +966,7 @@ namespace mReport
 					}    
 					if (useCompetence)
 					{
-						if (r.IsDBNull(4) || r.IsDBNull(5))
+						if (r.IsDBNull(4) || r.IsDBNull(5) || r.GetDateTime(4) >= r.GetDateTime(5))
 						{
 							positivePivot.Add(name,time,num,amount);
 						}
@@ -1029,9 +1036,9 @@ namespace mReport
             Pivot negativePivot;
 			CreatePivotReport(query,groupByMonth,year,monthsCount,useCompetence,intAsDay,reportProperties,out positivePivot,out negativePivot);
 			
-            // Reserves 31 fixed columns plus one per time span. The title row keeps [$...]
+            // Reserves 31 fixed columns plus two per time span. The title row keeps [$...]
             // placeholders, which are replaced just below.
-            string output = String.Format(@"<Table ss:ExpandedColumnCount=""" + (31+positivePivot.TimeSpansCount).ToString()
+            string output = String.Format(@"<Table ss:ExpandedColumnCount=""" + (31+2*positivePivot.TimeSpansCount).ToString()
 			+ @""" ss:ExpandedRowCount=""1000"" x:FullColumns=""1""" 
 			                              + @"    x:FullRows=""1"" ss:DefaultRowHeight=""15""> "
 			                              + @" <Row> "
@@ -1043,7 +1050,7 @@ namespace mReport
 			{
 				// Each placeholder is replaced with its value from reportProperties. A value that
 				// is not a string becomes null.
-				output = output.Replace(key,reportProperties[key] as String);
+				output = output.Replace(key,System.Net.WebUtility.HtmlEncode(reportProperties[key] as String));
 			}
 			//---Process
             StringBuilder xml = new StringBuilder();
@@ -1089,7 +1096,7 @@ namespace mReport
 			//---Replace
 			foreach (String key in reportProperties.Keys) 
 			{
-				output = output.Replace(key,reportProperties[key] as String);
+				output = output.Replace(key,System.Net.WebUtility.HtmlEncode(reportProperties[key] as String));
 			}
             //---Styling
             String style = @"<style>

@@ -15,7 +15,7 @@ namespace mReport {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("db\\pridaro_open.db")]
+        [global::System.Configuration.DefaultSettingValueAttribute("db/pridaro_open.db")]
         public string _dbPath {
             get {
                 return ((string)(this["_dbPath"]));

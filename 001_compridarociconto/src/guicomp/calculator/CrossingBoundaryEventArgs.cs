@@ -23,5 +23,14 @@ namespace com.pridaro.ciconto.guicomp.calculator
             Max,
             Min
         }
+
+        /// <summary>
+        /// The other spelling of the Boundary values used by FieldControl.
+        /// </summary>
+        public static class BoundaryType
+        {
+            public const Boundary MaxBoundary = Boundary.Max;
+            public const Boundary MinBoundary = Boundary.Min;
+        }
     }
 }

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.localized;
 namespace  com.pridaro.ciconto.guicomp.propertyedit
 {
 

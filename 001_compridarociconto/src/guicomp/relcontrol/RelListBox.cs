@@ -7,8 +7,6 @@ using System.Globalization;
 
 using com.pridaro.ciconto.db;
 using com.pridaro.ciconto.entity;
-using com.pridaro.ciconto.geninterface;
-using com.pridaro.ciconto.statapplication;
 
 namespace com.pridaro.ciconto.guicomp.relcontrol
 {

@@ -1,0 +1,6 @@
+namespace com.pridaro.ciconto.layout
+{
+	public abstract class AbstractListaRecordControl : LayoutControl
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.pridaro.ciconto.layout
+{
+	public interface IVociNavigator : ILayoutComponent, ICommandExecuter
+	{
+	}
+}

@@ -1,0 +1,244 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using com.pridaro.ciconto;
+using com.pridaro.ciconto.db;
+using com.pridaro.ciconto.entity;
+using com.pridaro.ciconto.formrec;
+using com.pridaro.ciconto.guicomp.audio;
+using com.pridaro.ciconto.guicomp.calculator;
+using com.pridaro.ciconto.guicomp.datetime;
+using com.pridaro.ciconto.guicomp.giudizi;
+using com.pridaro.ciconto.guicomp.image;
+using com.pridaro.ciconto.guicomp.imagelist;
+using com.pridaro.ciconto.mapper;
+using Xunit;
+
+namespace Tests
+{
+	// The custom controls of guicomp, each shown in a form (run under xvfb-run).
+	[Collection("forms")]
+	public class GuicompTests
+	{
+		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
+		static readonly System.Threading.Thread UiThread = StartUi();
+		static System.Threading.Thread StartUi()
+		{
+			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
+			t.IsBackground = true;
+			t.SetApartmentState(System.Threading.ApartmentState.STA);
+			t.Start();
+			return t;
+		}
+
+		static void Ui(Action body)
+		{
+			Exception err = null;
+			var done = new System.Threading.ManualResetEventSlim();
+			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
+			done.Wait();
+			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
+		}
+
+		static Form Host(params Control[] ctrls)
+		{
+			var f = new Form();
+			f.Controls.AddRange(ctrls);
+			f.Show();
+			Application.DoEvents();
+			return f;
+		}
+
+		static void Raise(Control c, string method, EventArgs e)
+		{
+			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+		}
+
+		static void Press(Control parent, params string[] texts)
+		{
+			foreach (string t in texts)
+				parent.Controls.OfType<Button>().First(b => b.Text == t || b.Name == t).PerformClick();
+		}
+
+		static string TempDir()
+		{
+			string d = Path.Combine(Path.GetTempPath(), "guicomp-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(d);
+			return d;
+		}
+
+		[Fact]
+		public void ImageButtonClicks()
+		{
+			Ui(() =>
+			{
+				var bt = new ImageButton();
+				int clicks = 0;
+				bt.Click += delegate { clicks++; };
+				using (Host(bt)) bt.PerformClick();
+				Assert.Equal(1, clicks);
+			});
+		}
+
+		[Fact]
+		public void ImageCheckBoxTogglesAndRaisesCheckedChanged()
+		{
+			Ui(() =>
+			{
+				var il = new ImageList();
+				il.Images.Add(new Bitmap(16, 16));
+				il.Images.Add(new Bitmap(16, 16));
+				var box = new ImageCheckBox { ImageList = il, ImageCheckedIndex = 1, ImageUncheckedIndex = 0 };
+				int changes = 0;
+				bool inClick = false;
+				box.CheckedChanged += delegate { changes++; };
+				box.Click += delegate { inClick = box.Checked; };
+				using (Host(box)) Raise(box, "OnClick", EventArgs.Empty);
+				Assert.True(box.Checked && inClick);
+				Assert.Equal(1, changes);
+			});
+		}
+
+		[Fact]
+		public void ImageSlotLoadsClearsAndRaisesValueChanged()
+		{
+			Ui(() =>
+			{
+				string png = Path.Combine(TempDir(), "foto.png");
+				new Bitmap(40, 30).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+				var slot = new ImageControl { SizeWarning = 51200 };
+				int changes = 0;
+				slot.ValueChanged += delegate { changes++; };
+				using (Host(slot))
+				{
+					slot.Image = new Bitmap(5, 5);
+					Assert.True(slot.LoadFile(png));
+					Assert.Equal(40, slot.Image.Width);
+					slot.ContextMenu.MenuItems[1].PerformClick();
+					Assert.Null(slot.Image);
+				}
+				Assert.Equal(2, changes);
+			});
+		}
+
+		[Fact]
+		public void DateTimePickerGivesOneValue()
+		{
+			Ui(() =>
+			{
+				var dt = new DateTimePickerEx { ShowTime = true };
+				int changes = 0;
+				dt.ValueChanged += delegate { changes++; };
+				using (Host(dt))
+				{
+					dt.Value = new DateTime(2021, 5, 6, 17, 28, 0);
+					dt.Controls.OfType<DateTimePicker>().First(p => p.Name == "ora").Value = new DateTime(2000, 1, 1, 9, 15, 0);
+					Assert.Equal(new DateTime(2021, 5, 6, 9, 15, 0), dt.Value);
+				}
+				Assert.Equal(2, changes);
+			});
+		}
+
+		[Fact]
+		public void CalculatorHandsBackItsResult()
+		{
+			Ui(() =>
+			{
+				decimal result = -1;
+				using (var calc = new Calculator())
+				{
+					calc.okevent += v => result = v;
+					calc.Show();
+					calc.SetValue(2m);
+					Press(calc, "+", "3", ",", "5", "*", "2", "OK");
+				}
+				Assert.Equal(11m, result);
+			});
+		}
+
+		[Fact]
+		public void PicturePopupReturnsThePickedImage()
+		{
+			Ui(() =>
+			{
+				var il = new ImageList { ImageSize = new Size(16, 16) };
+				for (int i = 0; i < 3; i++) il.Images.Add(new Bitmap(16, 16));
+				int picked = -1;
+				using (var pop = new ImageListPopup())
+				{
+					pop.Init(il, 1, 1, 10, 1);
+					pop.ItemClick += (s, e) => picked = e.SelectedItem;
+					pop.Show(10, 10);
+					var at = new MouseEventArgs(MouseButtons.Left, 1, 1 + 2 * 20 + 5, 5, 0);
+					Raise(pop, "OnMouseDown", at);
+					Raise(pop, "OnMouseUp", at);
+					Assert.False(pop.Visible);
+				}
+				Assert.Equal(2, picked);
+			});
+		}
+
+		[Fact]
+		public void VoiceNoteIsStoredAndDeleted()
+		{
+			Ui(() =>
+			{
+				var audio = new AudioControl { StoragePath = TempDir(), DefaultExt = "wav", CurrentRecordID = 42 };
+				int saves = 0;
+				audio.SaveControlDataRequest += s => saves++;
+				using (Host(audio))
+				{
+					Press(audio, "btRegistra", "btRegistra");
+					string stored = Path.Combine(audio.StoragePath, "00042.wav");
+					Assert.Equal(stored, audio.StoredPath);
+					Assert.True(File.Exists(stored));
+					Assert.True(audio.DeleteStored());
+					Assert.False(File.Exists(stored));
+				}
+				Assert.Equal(2, saves);
+			});
+		}
+
+		[Fact]
+		public void RatingDialogWritesTheRatingsToTheMovement()
+		{
+			Ui(() =>
+			{
+				Context.init();
+				Context.getContext().DbPassphrase = "guicomp-tests";
+				Risorse.getInstance().DeleteDB();
+				Assert.True(DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase()));
+				Context.getContext().CurrentUser = (T_NUCLEO_FAMIGLIARE)T_NUCLEO_FAMIGLIAREMapper.getInstance().select("INDEFINITO");
+
+				GuiMapper gm = new GuiMapper(false);
+				gm.Mapper = D_MOVIMENTIMapper.getInstance();
+				var frm = (D_MOVIMENTIformRec)Activator.CreateInstance(typeof(D_MOVIMENTIformRec), new object[] { gm });
+				var host = Host(frm);
+				gm.insertNew();
+
+				// the movement form's rating button opens the dialog modally: grade it when it shows
+				var t = new Timer { Interval = 100 };
+				t.Tick += delegate
+				{
+					var dlg = Application.OpenForms.OfType<GiudizioDialog>().FirstOrDefault(d => d.Visible);
+					if (dlg == null) return;
+					t.Stop();
+					int v = 5;
+					foreach (VotoControl voto in dlg.Controls.OfType<VotoControl>())
+						voto.Value = v++;
+					Press(dlg, "btOk");
+				};
+				t.Start();
+				var btVoto = (ImageButton)typeof(D_MOVIMENTIformRec).GetField("btVoto", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+				btVoto.PerformClick();
+
+				var mov = (D_MOVIMENTI)gm.CurrentRecord;
+				Assert.Equal(new decimal[] { 5, 6, 7, 8, 9 }, new[] { mov.Movvotoforngent, mov.Movvotoforntempi, mov.Movvotofornserv, mov.Movvotofornrapp, mov.Movvotofornaltro }.Select(d => d.Value));
+				host.Dispose();
+			});
+		}
+	}
+}

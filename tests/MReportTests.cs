@@ -1,0 +1,233 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Finisar.SQLite;
+using mReport;
+using Xunit;
+using ZedGraph;
+
+namespace Tests
+{
+	// mReport jobs on a database holding the tables the reports read (run under xvfb-run).
+	[Collection("forms")]
+	public class MReportTests
+	{
+		static readonly string Dir = Path.Combine(Path.GetTempPath(), "mreport-tests-" + Guid.NewGuid().ToString("N"));
+		static readonly int Y = DateTime.Now.Year;
+
+		static SQLiteConnection MakeDb(string path)
+		{
+			var c = new SQLiteConnection("Data Source=" + path + ";New=True;");
+			c.Open();
+			var cmd = c.CreateCommand();
+			cmd.CommandText = @"CREATE TABLE F_VOCE (Voce_Codice integer, Voce varchar(22), VoceGruppoCodice integer, VoceSegno integer);
+CREATE TABLE D_MOVIMENTI (MovDatamov datetime, MovVoceNumero integer, MovImporto numeric(13,2), MovDatacompini datetime, MovDatacompfine datetime);
+INSERT INTO F_VOCE VALUES (10,'Affitto',1,-1),(11,'Luce & Gas',1,-1),(20,'Stipendio',2,1),(30,'Giroconto',1,0);
+INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 00:00:00',10,500,NULL,NULL),
+('Y-03-05 00:00:00',11,80,'Y-03-05 00:00:00','Y-03-05 00:00:00'),('Y-01-27 00:00:00',20,2000,NULL,NULL),
+('Y-03-27 00:00:00',20,1500000,NULL,NULL),('Y-04-01 00:00:00',30,999,NULL,NULL);".Replace("Y-", Y + "-");
+			cmd.ExecuteNonQuery();
+			return c;
+		}
+
+		static MReportTests()
+		{
+			// Standalone mReport opens db/pridaro_open.db from the working folder; the locale file lies beside the exe.
+			Directory.CreateDirectory(Path.Combine(Dir, "db"));
+			MakeDb(Path.Combine(Dir, "db", "pridaro_open.db")).Close();
+			Directory.SetCurrentDirectory(Dir);
+			string exeDir = Path.GetDirectoryName(Application.ExecutablePath);
+			if (!File.Exists(Path.Combine(exeDir, "report_locale.xml")))
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report_locale.xml"), Path.Combine(exeDir, "report_locale.xml"));
+		}
+
+		// All forms live on one UI thread, as in the program; each test body runs there.
+		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
+		static readonly System.Threading.Thread UiThread = StartUi();
+		static System.Threading.Thread StartUi()
+		{
+			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
+			t.IsBackground = true;
+			t.SetApartmentState(System.Threading.ApartmentState.STA);
+			t.Start();
+			return t;
+		}
+
+		static void Ui(Action body)
+		{
+			Exception err = null;
+			var done = new System.Threading.ManualResetEventSlim();
+			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
+			done.Wait();
+			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
+		}
+
+		static T F<T>(object o, string name)
+		{
+			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+		}
+
+		static void Call(object o, string name)
+		{
+			o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+		}
+
+		static void Pump(int ms)
+		{
+			var end = DateTime.Now.AddMilliseconds(ms);
+			while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+		}
+
+		static T Opened<T>() where T : Form
+		{
+			return Application.OpenForms.OfType<T>().Last();
+		}
+
+		// Answers the next file dialog with the given path, as a user typing it and pressing Save.
+		static void AnswerSaveDialog(string path)
+		{
+			var t = new Timer { Interval = 300 };
+			t.Tick += delegate
+			{
+				var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (dlg == null) return;
+				t.Stop();
+				var all = dlg.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
+				foreach (var c in all.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDownList))
+					for (int i = 0; i < c.Items.Count; i++)
+						if (c.Items[i].ToString().Contains("*" + Path.GetExtension(path))) c.SelectedIndex = i;
+				all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+			};
+			t.Start();
+		}
+
+		static MainForm Start()
+		{
+			var lf = new LanguageForm();
+			lf.Show();
+			Pump(200);
+			F<Button>(lf, "AcceptBtn").PerformClick();
+			var mf = Opened<MainForm>();
+			Pump(1800);
+			return mf;
+		}
+
+		static MainForm _mf;
+		static MainForm Mf() { return _mf ?? (_mf = Start()); }
+
+		static void Select(MainForm mf, int type, int method = 0)
+		{
+			F<ComboBox>(mf, "reportTypeSelectionBox").SelectedIndex = type;
+			F<ComboBox>(mf, "reportMethodSelectionBox").SelectedIndex = method;
+		}
+
+		[Fact]
+		public void Start_LanguageWindowThenMainFormWithListsAndCounts()
+		{
+			Ui(() =>
+			{
+				var mf = Mf();
+				Assert.Equal(18, F<ComboBox>(mf, "tableSelectionBox").Items.Count);
+				Assert.Equal("Precaricate -> Voci", F<ComboBox>(mf, "tableSelectionBox").SelectedItem);
+				Assert.Equal(5, F<ComboBox>(mf, "reportTypeSelectionBox").Items.Count);
+				Assert.Equal("3", F<TextBox>(mf, "recordsQuantityBoxSpent").Text);
+				Assert.Equal("2", F<TextBox>(mf, "recordsQuantityBoxReceived").Text);
+				Assert.Equal("5", F<TextBox>(mf, "movementsNumberBox").Text);
+			});
+		}
+
+		[Theory]
+		[InlineData(0, "1.502.000", "1.500.920")]
+		[InlineData(1, "2.000", "920")]
+		[InlineData(2, "1.502.000", "1.500.920")]
+		public void TableReports_HtmlAndExcelExport(int type, string received, string balance)
+		{
+			Ui(() =>
+			{
+				var mf = Mf();
+				Select(mf, type);
+				Call(mf, "printButton_Click");
+				string html = Opened<ReportForm>().webBrowser.DocumentText;
+				Assert.Contains("Luce &amp; Gas", html);
+				Assert.Contains("<nobr>" + received + "</nobr>", html);
+				Assert.Contains("<nobr>" + balance + "</nobr>", html);
+				Assert.Equal(type != 2, html.Contains("<th>num</th>"));
+
+				string file = Path.Combine(Dir, "report" + type + ".xls");
+				AnswerSaveDialog(file);
+				Call(mf, "excelButton_Click");
+				var doc = new XmlDocument();
+				doc.Load(file);
+				var ns = new XmlNamespaceManager(doc.NameTable);
+				ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
+				decimal sum = doc.SelectNodes("//ss:Data[@ss:Type='Number']", ns).Cast<XmlNode>()
+					.Where(n => n.InnerText.Contains(".")).Sum(n => decimal.Parse(n.InnerText, System.Globalization.CultureInfo.InvariantCulture));
+				Assert.Equal(type == 1 ? 3080m : 1503080m, sum);
+			});
+		}
+
+		[Fact]
+		public void Graphics_HistogramAndPieDrawnAndSaved()
+		{
+			Ui(() =>
+			{
+				var mf = Mf();
+				Select(mf, 3);
+				Call(mf, "printButton_Click");
+				var g = Opened<GraphicsForm>();
+				var pane = g.graphicsControl.MasterPane.PaneList[0];
+				Assert.Equal(2, pane.CurveList.Count);
+				Assert.Equal(new[] { 1000.0, 80.0, 0.0 }, Enumerable.Range(0, 3).Select(i => pane.CurveList[0].Points[i].Y));
+				string png = Path.Combine(Dir, "graph.png");
+				AnswerSaveDialog(png);
+				Call(g, "saveToolStripButton_Click");
+				Assert.True(new FileInfo(png).Length > 0);
+
+				Select(mf, 4);
+				Call(mf, "printButton_Click");
+				var panes = Opened<GraphicsForm>().graphicsControl.MasterPane.PaneList;
+				Assert.Equal(2, panes.Count);
+				Assert.True(panes[1].CurveList.All(c => c is PieItem));
+				Assert.Equal(2, panes[1].CurveList.Count);
+			});
+		}
+
+		[Fact]
+		public void Competence_StartEqualToEndBooksTheAmount()
+		{
+			Ui(() =>
+			{
+				var mf = Mf();
+				Select(mf, 2, 1);
+				Call(mf, "printButton_Click");
+				string html = Opened<ReportForm>().webBrowser.DocumentText;
+				Assert.Contains("<nobr>1.080</nobr>", html);
+			});
+		}
+
+		[Fact]
+		public void ReusedConnection_WithExternalFilter()
+		{
+			Ui(() =>
+			{
+				Mf();
+				DBManager.ClearConnection();
+				DBManager.reuseConnection(MakeDb(Path.Combine(Dir, "main.db")));
+				LocaleManager.getInstance().setItalianLocaleSet();
+				var mf = new MainForm();
+				LocaleManager.getInstance().ApplyLocale(mf);
+				mf.ExternalWhere = "D_MOVIMENTI.MovDatamov >= @inizioPeriodo";
+				mf.ExternalInizio = new DateTime(Y, 2, 1);
+				mf.Show();
+				Pump(1800);
+				Assert.Contains("FILTRATO", mf.Text);
+				Assert.Equal("2", F<TextBox>(mf, "recordsQuantityBoxSpent").Text);
+				Assert.Equal("1", F<TextBox>(mf, "recordsQuantityBoxReceived").Text);
+			});
+		}
+	}
+}
