@@ -219,7 +219,7 @@ namespace Tests
 				var host = Host(frm);
 				gm.insertNew();
 
-				// the movement form's rating button opens the dialog modally: grade it when it shows
+				// the movement form's rating button (shown once an item is chosen) opens the dialog modally: grade it when it shows
 				var t = new Timer { Interval = 100 };
 				t.Tick += delegate
 				{
@@ -232,8 +232,7 @@ namespace Tests
 					Press(dlg, "btOk");
 				};
 				t.Start();
-				var btVoto = (ImageButton)typeof(D_MOVIMENTIformRec).GetField("btVoto", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-				btVoto.PerformClick();
+				typeof(D_MOVIMENTIformRec).GetMethod("btVoto_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
 
 				var mov = (D_MOVIMENTI)gm.CurrentRecord;
 				Assert.Equal(new decimal[] { 5, 6, 7, 8, 9 }, new[] { mov.Movvotoforngent, mov.Movvotoforntempi, mov.Movvotofornserv, mov.Movvotofornrapp, mov.Movvotofornaltro }.Select(d => d.Value));

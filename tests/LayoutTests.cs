@@ -83,8 +83,9 @@ namespace Tests
 		static Principale _p;
 		static Principale Open(ViewMode vm)
 		{
-			if (_p == null)
+			if (_p == null || !_p.IsHandleCreated)
 			{
+				if (_p != null) _p.Dispose();
 				_p = new Principale(vm);
 				_p.Show();
 			}

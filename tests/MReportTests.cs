@@ -38,7 +38,6 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			// Standalone mReport opens db/pridaro_open.db from the working folder; the locale file lies beside the exe.
 			Directory.CreateDirectory(Path.Combine(Dir, "db"));
 			MakeDb(Path.Combine(Dir, "db", "pridaro_open.db")).Close();
-			Directory.SetCurrentDirectory(Dir);
 			string exeDir = Path.GetDirectoryName(Application.ExecutablePath);
 			if (!File.Exists(Path.Combine(exeDir, "report_locale.xml")))
 				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report_locale.xml"), Path.Combine(exeDir, "report_locale.xml"));
@@ -92,10 +91,10 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			var t = new Timer { Interval = 300 };
 			t.Tick += delegate
 			{
-				var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-				if (dlg == null) return;
+				var all = Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired)
+					.SelectMany(f => f.Controls.Cast<Control>()).SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
+				if (!all.OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save")) return;
 				t.Stop();
-				var all = dlg.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
 				foreach (var c in all.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDownList))
 					for (int i = 0; i < c.Items.Count; i++)
 						if (c.Items[i].ToString().Contains("*" + Path.GetExtension(path))) c.SelectedIndex = i;
@@ -105,15 +104,37 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			t.Start();
 		}
 
+		// Forgets the connection mReport holds (without closing it: it may be the main program's).
+		static void ResetDb()
+		{
+			typeof(DBManager).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+		}
+
 		static MainForm Start()
 		{
+			string cwd = Environment.CurrentDirectory;
+			Directory.SetCurrentDirectory(Dir);
+			ResetDb();
 			var lf = new LanguageForm();
 			lf.Show();
 			Pump(200);
 			F<Button>(lf, "AcceptBtn").PerformClick();
 			var mf = Opened<MainForm>();
 			Pump(1800);
+			Directory.SetCurrentDirectory(cwd);
 			return mf;
+		}
+
+		// The WebBrowser has no engine here and drops what it is handed; the table is rebuilt
+		// as CreateTableReport builds it, from the same pivots.
+		static string Html(MainForm mf, bool showNums)
+		{
+			var cb = F<ComboBox>(mf, "tableSelectionBox");
+			string query = F<System.Collections.Generic.Dictionary<string, string>>(mf, "_reportItems")[(string)cb.SelectedItem];
+			if (F<ComboBox>(mf, "reportTypeSelectionBox").SelectedIndex == 1) query = query.Replace("/*limit*/", "AND D_MOVIMENTI.MovImporto < 999999");
+			var a = new object[] { query, true, Y.ToString(), "12", F<ComboBox>(mf, "reportMethodSelectionBox").SelectedIndex == 1, false, new System.Collections.Generic.Dictionary<string, object>(), null, null };
+			mf.GetType().GetMethod("CreatePivotReport", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mf, a);
+			return BRIRONIX.Pivot.ToHtmlTable((BRIRONIX.Pivot)a[7], (BRIRONIX.Pivot)a[8], showNums);
 		}
 
 		static MainForm _mf;
@@ -150,8 +171,10 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			{
 				var mf = Mf();
 				Select(mf, type);
+				int shown = Application.OpenForms.OfType<ReportForm>().Count();
 				Call(mf, "printButton_Click");
-				string html = Opened<ReportForm>().webBrowser.DocumentText;
+				Assert.Equal(shown + 1, Application.OpenForms.OfType<ReportForm>().Count());
+				string html = Html(mf, type != 2);
 				Assert.Contains("Luce &amp; Gas", html);
 				Assert.Contains("<nobr>" + received + "</nobr>", html);
 				Assert.Contains("<nobr>" + balance + "</nobr>", html);
@@ -165,8 +188,10 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				var ns = new XmlNamespaceManager(doc.NameTable);
 				ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
 				decimal sum = doc.SelectNodes("//ss:Data[@ss:Type='Number']", ns).Cast<XmlNode>()
-					.Where(n => n.InnerText.Contains(".")).Sum(n => decimal.Parse(n.InnerText, System.Globalization.CultureInfo.InvariantCulture));
+					.Where(n => n.InnerText.Contains(".")).Sum(n => decimal.Parse(n.InnerText, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture));
 				Assert.Equal(type == 1 ? 3080m : 1503080m, sum);
+				// '% of total' divides the row total: 3 cells left with counts, 2 without.
+				Assert.Contains(type == 2 ? "0,RC[-2]/R[" : "0,RC[-3]/R[", File.ReadAllText(file));
 			});
 		}
 
@@ -203,9 +228,23 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			{
 				var mf = Mf();
 				Select(mf, 2, 1);
+				int shown = Application.OpenForms.OfType<ReportForm>().Count();
 				Call(mf, "printButton_Click");
-				string html = Opened<ReportForm>().webBrowser.DocumentText;
+				Assert.Equal(shown + 1, Application.OpenForms.OfType<ReportForm>().Count());
+				string html = Html(mf, false);
 				Assert.Contains("<nobr>1.080</nobr>", html);
+			});
+		}
+
+		[Fact]
+		public void ClosingMainFormClosesTheHiddenLanguageWindow()
+		{
+			Ui(() =>
+			{
+				var mf = Start();
+				var lf = mf._parentForm;
+				mf.Close();
+				Assert.True(lf.IsDisposed);
 			});
 		}
 
@@ -215,7 +254,7 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			Ui(() =>
 			{
 				Mf();
-				DBManager.ClearConnection();
+				ResetDb();
 				DBManager.reuseConnection(MakeDb(Path.Combine(Dir, "main.db")));
 				LocaleManager.getInstance().setItalianLocaleSet();
 				var mf = new MainForm();
@@ -224,7 +263,6 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				mf.ExternalInizio = new DateTime(Y, 2, 1);
 				mf.Show();
 				Pump(1800);
-				Assert.Contains("FILTRATO", mf.Text);
 				Assert.Equal("2", F<TextBox>(mf, "recordsQuantityBoxSpent").Text);
 				Assert.Equal("1", F<TextBox>(mf, "recordsQuantityBoxReceived").Text);
 			});

@@ -26,9 +26,11 @@ namespace Tests
 		readonly T_NUCLEO_FAMIGLIARE user = Context.getContext().CurrentUser;
 		readonly bool[] settings = { Risorse.getInstance().MostraSceltaGuidatoInAvvio, Risorse.getInstance().MostraSceltaCompactInAvvio, Risorse.getInstance().MostraSpotInAvvio };
 
+		readonly Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
+
 		public StartTests()
 		{
-			Context.init();
+			Ui(Context.init);
 			DBMgr.clearConnection();
 			Copy(Data, saved);
 			Risorse.getInstance().MostraSceltaCompactInAvvio = false;
@@ -37,7 +39,12 @@ namespace Tests
 
 		public void Dispose()
 		{
-			Ui(() => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Assembly == typeof(Login).Assembly && !(f is Principale && f.Text.Contains("Movimenti") && f.Visible && f.Tag == null)) f.Hide(); });
+			Ui(() =>
+			{
+				foreach (Timer t in Timers) t.Stop();
+				Timers.Clear();
+				foreach (Form f in Application.OpenForms.Cast<Form>().Except(forms).ToArray()) f.Hide();
+			});
 			DBMgr.clearConnection();
 			foreach (string f in new[] { Risorse.DB_FILE, Risorse.PASSWORD_FILE })
 				File.Delete(Path.Combine(Data, f));
@@ -118,25 +125,30 @@ namespace Tests
 			o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
 		}
 
-		// Answers every modal dialog that opens with act, and keeps the texts of the message boxes.
-		static System.Collections.Generic.List<string> OnDialogs(Func<Form, bool> act)
+		// Answers each modal dialog that opens: message boxes with Yes or their first button (their texts are
+		// kept), the others with act, run after the timer tick so that dialogs they open are answered too.
+		static readonly System.Collections.Generic.List<Timer> Timers = new System.Collections.Generic.List<Timer>();
+		static System.Collections.Generic.List<string> OnDialogs(Action<Form> act)
 		{
 			var texts = new System.Collections.Generic.List<string>();
+			var seen = new System.Collections.Generic.HashSet<Form>();
 			var t = new Timer { Interval = 150 };
 			t.Tick += delegate
 			{
-				var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+				var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
 				if (dlg == null) return;
+				seen.Add(dlg);
 				if (dlg is LRDialogForm)
 				{
 					texts.Add(string.Join(" ", dlg.Controls.OfType<Label>().Select(l => l.Text)));
 					var bt = dlg.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? dlg.Controls.OfType<Button>().First();
 					dlg.DialogResult = bt.DialogResult;
 				}
-				else if (!act(dlg))
-					t.Stop();
+				else
+					dlg.BeginInvoke(new Action(() => act(dlg)));
 			};
 			t.Start();
+			Timers.Add(t);
 			return texts;
 		}
 
@@ -163,7 +175,7 @@ namespace Tests
 						foreach (var i in new[] { 0, 1, 4 }) boxes[i].Text = "Prova";
 						boxes[2].Text = boxes[3].Text = "prova@example.org";
 						f.Controls.OfType<CheckBox>().First().Checked = true;
-						var texts = OnDialogs(d => true);
+						var texts = OnDialogs(d => { });
 						((Button)f.AcceptButton).PerformClick();
 						Assert.Contains(texts, s => s.Contains("Registrazione non riuscita."));
 						Assert.True(f.Visible);
@@ -188,7 +200,7 @@ namespace Tests
 						F<TextBox>(f, "username").Text = User;
 						F<TextBox>(f, "userpassword").Text = F<TextBox>(f, "userpassword2").Text = Pwd;
 						F<CheckBox>(f, "ckDoConsenso").Checked = true;
-						var texts = OnDialogs(d => true);
+						var texts = OnDialogs(d => { });
 						Call(f, "btOk_Click");
 						Assert.Contains(texts, s => s.Contains(new LRDialogForm(MessageBoxType.WebService_Login, null).Controls.OfType<Label>().Last().Text));
 						Assert.False(Risorse.getInstance().IsDbPresent);
@@ -248,7 +260,7 @@ namespace Tests
 			{
 				var l = new Login();
 				l.Show();
-				OnDialogs(d => { F<TextBox>(d, "tbCodice").Text = Code; Call(d, "btYes_Click"); return false; });
+				OnDialogs(d => { F<TextBox>(d, "tbCodice").Text = Code; Call(d, "btYes_Click"); });
 				Call(l, "btEmergency_Click");
 				Assert.Equal("INDEFINITO", Context.getContext().Username);
 				Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(ViewMode.EmergenzaLogin));
@@ -268,7 +280,7 @@ namespace Tests
 				{
 					var l = new Login();
 					l.Show();
-					OnDialogs(d => { Call(d, "btDbReset_Click"); return false; });
+					OnDialogs(d => Call(d, "btDbReset_Click"));
 					Call(l, "btEmergency_Click");
 					Pump(300);
 					Assert.Contains(Application.OpenForms.OfType<ActivationFormEx>(), f => f.Visible);

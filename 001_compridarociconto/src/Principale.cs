@@ -323,7 +323,8 @@ namespace com.pridaro.ciconto
 			_anagForm = f;
 			Colloca(f, ViewPos.CenterLower, _layout.lcInfo);
 			f.enableDelegates(true);
-			f.FullUpdate();
+			// The form was made during this notification, so it gets it now.
+			f.GuiMapperChanged(sender, changed_elements, e);
 		}
 
 		public bool ExecuteCommand(object sender, string codice)

@@ -670,7 +670,8 @@ namespace com.pridaro.ciconto
 				new FastZip().ExtractZip(zipFile, data, null);
 				if (!IsDbPresent)
 					throw new Exception("Il file non contiene una banca dati.");
-				Directory.Delete(parked, true);
+				if (Directory.Exists(parked))
+					Directory.Delete(parked, true);
 				return MessageBoxType.Backup_LoadOk;
 			}
 			catch (Exception e)

@@ -270,6 +270,8 @@ namespace com.pridaro.ciconto.db {
         * e con il contenuto del DB passato come primo parametro
         * */
         public static bool CreateCleanDb(String reference_db_path, String reference_db_pass) {
+            // the reference database is made from the script shipped beside it when it is missing
+            CreateReferenceDb(reference_db_path, reference_db_pass);
             // verifichiamo se è possibile leggere il db passato come parametro
             if (!System.IO.File.Exists(reference_db_path))
                 return false;
@@ -2745,6 +2747,22 @@ namespace com.pridaro.ciconto.db {
 
 
 
+            // T_DEBITICREDITI and T_SALDI take the reference database's definition, and F_VOCE
+            // gains ExVarchar004, so that the tables match their entities.
+            command.CommandText = "SELECT sql FROM pridaro.sqlite_master WHERE type = 'table' AND name IN ('T_DEBITICREDITI', 'T_SALDI');";
+            ArrayList extraTables = new ArrayList();
+            SQLiteDataReader extraReader = command.ExecuteReader();
+            while (extraReader.Read()) {
+                extraTables.Add(extraReader.GetString(0));
+            }
+            extraReader.Close();
+            foreach (String extraTable in extraTables) {
+                command.CommandText = extraTable;
+                command.ExecuteNonQuery();
+            }
+            command.CommandText = "ALTER TABLE \"F_VOCE\" ADD COLUMN \"ExVarchar004\" varchar(50);";
+            command.ExecuteNonQuery();
+
             // popolo tutte le tabelle che contengono dati
 
             command.CommandText = "INSERT INTO main.D_BUDGET SELECT * FROM pridaro.D_BUDGET;";
@@ -2872,6 +2890,12 @@ namespace com.pridaro.ciconto.db {
 
             command.CommandText = "INSERT INTO main.T_UTENZE SELECT * FROM pridaro.T_UTENZE;";
             command.ExecuteNonQuery();
+
+            command.CommandText = "INSERT INTO main.T_DEBITICREDITI SELECT * FROM pridaro.T_DEBITICREDITI;";
+            command.ExecuteNonQuery();
+
+            command.CommandText = "INSERT INTO main.T_SALDI SELECT * FROM pridaro.T_SALDI;";
+            command.ExecuteNonQuery();
             
             // The result of the commit becomes the method's return value. If the commit failed, it
             // was already rolled back and the method returns false.
@@ -2890,6 +2914,26 @@ namespace com.pridaro.ciconto.db {
             connection = null;
 
             return res;
+        }
+
+        /// <summary>
+        /// Builds the reference database from the SQL script of the same name (.sql) beside it,
+        /// when the database is missing and the script is there.
+        /// </summary>
+        private static void CreateReferenceDb(String reference_db_path, String reference_db_pass) {
+            String script = System.IO.Path.ChangeExtension(reference_db_path, ".sql");
+            if (System.IO.File.Exists(reference_db_path) || !System.IO.File.Exists(script))
+                return;
+            String tmpPath = reference_db_path + ".tmp";
+            SQLiteConnection refConnection = new SQLiteConnection("Data Source=" + tmpPath + ";Version=3;Passphrase=" + reference_db_pass + ";New=True;Compress=False");
+            refConnection.Open();
+            SQLiteCommand refCommand = refConnection.CreateCommand();
+            refCommand.CommandText = System.IO.File.ReadAllText(script, System.Text.Encoding.UTF8);
+            refCommand.ExecuteNonQuery();
+            refCommand.Dispose();
+            refConnection.Close();
+            refConnection.Dispose();
+            System.IO.File.Move(tmpPath, reference_db_path);
         }
 
         // Aggiunge alla tabella T_NUCLEO_FAMIGLIARE il record di indefinito

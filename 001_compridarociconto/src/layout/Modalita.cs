@@ -46,22 +46,23 @@ namespace com.pridaro.ciconto.layout
 				rb.Tag = MODI[i];
 				rb.ImageList = imageList1;
 				rb.ImageIndex = MODI[i] == ViewMode.Stampe ? 16 : 2 * (i < 4 ? i : i - 1);
-				rb.TextImageRelation = TextImageRelation.ImageAboveText;
-				rb.Size = new Size(88, 48);
+				rb.ImageAlign = ContentAlignment.TopCenter;
+				rb.TextAlign = ContentAlignment.BottomCenter;
+				rb.Size = new Size(88, 50);
 				rb.CheckedChanged += new EventHandler(rb_CheckedChanged);
 				pannello.Controls.Add(rb);
 			}
 			btRicerca = NuovoPulsante("Ricerca", new EventHandler(btRicerca_Click));
 			btConfronti = NuovoPulsante("Confronti", new EventHandler(btConfronti_Click));
 			this.Controls.Add(pannello);
-			this.Height = 56;
+			this.Height = 58;
 		}
 
 		private Button NuovoPulsante(string testo, EventHandler click)
 		{
 			Button bt = new Button();
 			bt.Text = testo;
-			bt.Size = new Size(80, 48);
+			bt.Size = new Size(80, 50);
 			bt.Visible = false;
 			bt.Click += click;
 			pannello.Controls.Add(bt);

@@ -167,7 +167,7 @@ namespace com.pridaro.ciconto.mapper
             Hashtable options = new Hashtable(1);
             // A null name is treated as empty, and quotes are doubled for the SQL literal. The
             // result is null when no member matches.
-            options.Add("where", "NUCLEOFAMIGLIAREFLAGUSA='1' and NUCLEOFAMIGLIAREC='" + (nome ?? "").Replace("'", "''") + "'");
+            options.Add("where", "FLAGUSA='1' and NUCLEOFAMIGLIAREC='" + (nome ?? "").Replace("'", "''") + "'");
             return (T_NUCLEO_FAMIGLIARE)base.selectFirst(options);
         }
 
