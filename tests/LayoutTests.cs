@@ -17,16 +17,20 @@ namespace Tests
 	[Collection("forms")]
 	public class LayoutTests
 	{
-		static LayoutTests()
+		// The program's culture and a fresh database, set up on the UI thread as Login.Main does.
+		static bool _ready;
+		static void Init()
 		{
-			Context.init();
-			Context.getContext().DbPassphrase = "layout-tests";
-			Risorse.getInstance().DeleteDB();
-			DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase());
-			Risorse.getInstance().MostraSceltaCompactInAvvio = false;
-			Risorse.getInstance().MostraSpotInAvvio = false;
-			Risorse.getInstance().BackupOnExit = false;
-			Context.getContext().CurrentUser = (T_NUCLEO_FAMIGLIARE)T_NUCLEO_FAMIGLIAREMapper.getInstance().select("INDEFINITO");
+			{
+				Context.init();
+				Context.getContext().DbPassphrase = "layout-tests";
+				Risorse.getInstance().DeleteDB();
+				DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase());
+				Risorse.getInstance().MostraSceltaCompactInAvvio = false;
+				Risorse.getInstance().MostraSpotInAvvio = false;
+				Risorse.getInstance().BackupOnExit = false;
+				Context.getContext().CurrentUser = (T_NUCLEO_FAMIGLIARE)T_NUCLEO_FAMIGLIAREMapper.getInstance().select("INDEFINITO");
+			}
 		}
 
 		// All forms live on one UI thread, as in the program; each test body runs there.
@@ -45,7 +49,7 @@ namespace Tests
 		{
 			Exception err = null;
 			var done = new System.Threading.ManualResetEventSlim();
-			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
+			Work.Add(() => { try { if (!_ready) { _ready = true; Init(); } body(); } catch (Exception e) { err = e; } done.Set(); });
 			done.Wait();
 			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
 		}

@@ -28,9 +28,14 @@ namespace Tests
 
 		readonly Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
 
+		// Errors the forms raise on the UI thread are kept here (and fail the test) instead of opening the
+		// runtime's modal error dialog.
+		static readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
+		static void Keep(object sender, System.Threading.ThreadExceptionEventArgs e) { Errors.Add(e.Exception); }
+
 		public StartTests()
 		{
-			Ui(Context.init);
+			Ui(() => { Context.init(); Errors.Clear(); Application.ThreadException += Keep; });
 			DBMgr.clearConnection();
 			Copy(Data, saved);
 			Risorse.getInstance().MostraSceltaCompactInAvvio = false;
@@ -44,6 +49,7 @@ namespace Tests
 				foreach (Timer t in Timers) t.Stop();
 				Timers.Clear();
 				foreach (Form f in Application.OpenForms.Cast<Form>().Except(forms).ToArray()) f.Hide();
+				Application.ThreadException -= Keep;
 			});
 			DBMgr.clearConnection();
 			foreach (string f in new[] { Risorse.DB_FILE, Risorse.PASSWORD_FILE })
@@ -56,6 +62,7 @@ namespace Tests
 			Context.getContext().DbPassphrase = passphrase;
 			Context.getContext().ClearSysInfo();
 			Context.getContext().CurrentUser = user;
+			Assert.True(Errors.Count == 0, string.Join("\n", Errors.Select(e => e.Message)));
 		}
 
 		static void Copy(string from, string to)

@@ -561,8 +561,8 @@ namespace com.pridaro.ciconto.util
 		{
 			if (val == null)
 				return SqlString.Null;
-			// The SqlString takes the current culture's LCID for comparisons.
-			return new SqlString(val,System.Globalization.CultureInfo.CurrentCulture.LCID,System.Data.SqlTypes.SqlCompareOptions.None);
+			// The SqlString takes the program's culture LCID for comparisons, whatever culture the thread has while loading.
+			return new SqlString(val,System.Globalization.CultureInfo.GetCultureInfo(Context.CULTURE).LCID,System.Data.SqlTypes.SqlCompareOptions.None);
 		}
 
 		
