@@ -24,6 +24,7 @@ namespace Tests
 		readonly string saved = Path.Combine(Path.GetTempPath(), "start-saved-" + Guid.NewGuid().ToString("N"));
 		readonly string passphrase = Context.getContext().DbPassphrase;
 		readonly T_NUCLEO_FAMIGLIARE user = Context.getContext().CurrentUser;
+		readonly string username = Context.getContext().Username;
 		readonly bool[] settings = { Risorse.getInstance().MostraSceltaGuidatoInAvvio, Risorse.getInstance().MostraSceltaCompactInAvvio, Risorse.getInstance().MostraSpotInAvvio };
 
 		readonly Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
@@ -62,6 +63,7 @@ namespace Tests
 			Context.getContext().DbPassphrase = passphrase;
 			Context.getContext().ClearSysInfo();
 			Context.getContext().CurrentUser = user;
+			Context.getContext().Username = username;
 			Assert.True(Errors.Count == 0, string.Join("\n", Errors.Select(e => e.Message)));
 		}
 

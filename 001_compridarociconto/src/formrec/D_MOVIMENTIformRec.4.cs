@@ -526,7 +526,7 @@ namespace com.pridaro.ciconto.formrec
                 votoFornitore += mov.Movvotofornrapp.Value;
                 numVal++;
             }
-            if (!mov.Movvotoforncomm.IsNull)
+            if (!mov.Movvotofornaltro.IsNull)
             {
                 votoFornitore += mov.Movvotofornaltro.Value;
                 numVal++;

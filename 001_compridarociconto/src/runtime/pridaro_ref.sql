@@ -1013,7 +1013,7 @@ INSERT INTO "T_ANAGRAFICHE" ("Anag", "Descrizione", "ID", Chi, DataInsert, DataU
 INSERT INTO "T_CHIBENEFICIA" ("Chibeneficia", "Descrizione", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinito', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
 INSERT INTO "T_CONTIBANCA" ("ContoBanca", "Descrizione", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinito', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
 INSERT INTO "T_CARTE" ("Carta", "Descrizione", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinita', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
-INSERT INTO "T_COMMESSE" ("Commessa", "Descrizione", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinita', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
+INSERT INTO "T_COMMESSE" ("Commessa", "Descrizione", "CommessaDataIni", "CommessaDataFine", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinita', '2000-01-01 00:00:00', '2000-01-01 00:00:00', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
 INSERT INTO "T_IMMOBILI" ("Immobile", "Descrizione", "ImmobileIntestatario", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinito', 'INDEFINITO', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
 INSERT INTO "T_MEZZI_DI_TRASPORTO" ("Mezzotrasporto", "Descrizione", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinito', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
 INSERT INTO "T_TELEFONI" ("Telefono", "Descrizione", "TelefonoNumero", "TelefonoTipo", "ID", Chi, DataInsert, DataUpdate) VALUES ('INDEFINITO', 'Indefinito', '', 'F', 1, 'SYS', '2000-01-01 00:00:00', '2000-01-01 00:00:00');
