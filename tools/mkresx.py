@@ -113,9 +113,13 @@ def image_count(texts, files, key):
 	return n
 
 # ---- binary formats ----
-def png(w, h, fill=None):
+def png(w, h, fill=None, frame=None):
 	row = (b"\0" + bytes(fill) * w) if fill else (b"\0" + b"\0\0\0\0" * w)
-	raw = zlib.compress(row * h, 9)
+	rows = [row] * h
+	if frame:  # a plain grey button face with a darker edge, so that image-only buttons can be seen
+		edge = b"\0" + bytes(frame) * w
+		rows = [edge] + [b"\0" + bytes(frame) + bytes(fill) * (w - 2) + bytes(frame)] * (h - 2) + [edge] if w > 2 and h > 2 else [edge] * h
+	raw = zlib.compress(b"".join(rows), 9)
 	def chunk(tag, data):
 		return struct.pack(">I", len(data)) + tag + data + struct.pack(">I", zlib.crc32(tag + data) & 0xffffffff)
 	ihdr = struct.pack(">IIBBBBB", w, h, 8, 2 if fill else 6, 0, 0, 0)
@@ -189,7 +193,8 @@ def resx(cls, keys, texts, files):
 			continue
 		if kind == "image":
 			w, h = o.get("size") or find_size(texts, files, key)
-			data, typ = png(w, h, o.get("fill")), "System.Drawing.Bitmap, System.Drawing"
+			button = re.match(r"(bt|ib)\w*\.(Background)?Image$", key) and not o
+			data, typ = png(w, h, (225, 225, 225) if button else o.get("fill"), (150, 150, 150) if button else None), "System.Drawing.Bitmap, System.Drawing"
 		elif kind == "icon":
 			data, typ = ico(), "System.Drawing.Icon, System.Drawing"
 		else:
