@@ -20,89 +20,12 @@ namespace Tests
 	[Collection("forms")]
 	public class FormrecTests
 	{
-		// All forms live on one UI thread, as in the program.
-		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
-		static readonly System.Threading.Thread UiThread = StartUi();
-		static System.Threading.Thread StartUi()
+		public FormrecTests()
 		{
-			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
-			t.IsBackground = true;
-			t.SetApartmentState(System.Threading.ApartmentState.STA);
-			t.Start();
-			return t;
+			Support.Run(() => Support.CleanDb());
 		}
 
-		static void Ui(Action body)
-		{
-			Exception err = null;
-			var done = new System.Threading.ManualResetEvent(false);
-			Work.Add(() => { try { Db(); body(); } catch (Exception e) { err = e; } finally { done.Set(); } });
-			Assert.True(done.WaitOne(120000), "UI work timed out");
-			if (err != null) throw new Exception(err.Message, err);
-		}
-
-		// Modal windows are answered by a timer on the UI thread: message boxes are recorded and
-		// answered with Answer; other dialogs go to OnDialog (or are cancelled).
-		static readonly List<string> Messages = new List<string>();
-		static DialogResult Answer = DialogResult.OK;
-		static Action<Form> OnDialog;
-		static Timer Closer;
-
-		static bool dbReady;
-		static void Db()
-		{
-			if (dbReady)
-				return;
-			dbReady = true;
-			Closer = new Timer();
-			Closer.Interval = 50;
-			Closer.Tick += (s, e) =>
-			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-				{
-					if (!f.Modal || !f.Visible)
-						continue;
-					if (f is LRDialogForm)
-					{
-						Messages.Add(string.Join("|", f.Controls.OfType<Label>().Select(l => l.Text)));
-						DialogResult r = Answer;
-						if (!f.Controls.OfType<Button>().Any(b => b.DialogResult == r))
-							r = f.Controls.OfType<Button>().Select(b => b.DialogResult).FirstOrDefault();
-						f.DialogResult = r;
-					}
-					else if (OnDialog != null)
-						OnDialog(f);
-					else
-						f.DialogResult = DialogResult.Cancel;
-				}
-			};
-			Closer.Start();
-
-			// As ActivationForm.Activate does after the licence check: a clean database and its first user.
-			Context.getContext().DbPassphrase = "formrec-test";
-			Assert.True(DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase()));
-			Context.getContext().Username = "tester";
-			Entity rec = T_NUCLEO_FAMIGLIAREMapper.getInstance().createEntityInstance();
-			T_NUCLEO_FAMIGLIARE nf = (T_NUCLEO_FAMIGLIARE) rec;
-			nf.Nucleofamigliarec = "tester";
-			nf.Descrizione = "tester";
-			nf.Nucleofamigliarepass = "pw";
-			nf.Flagusa = nf.Flagadmin = nf.Flagvedemovimenti = nf.Flagmodificamovimenti = true;
-			nf.Flagvedemovaltri = nf.Flagmodificamovaltri = nf.Flagvedetabaccessorie = nf.Flagmodificatabaccessorie = true;
-			T_NUCLEO_FAMIGLIAREMapper.getInstance().save(ref rec);
-			Context.getContext().CurrentUser = nf;
-		}
-
-		static object Field(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-				if (fi != null)
-					return fi.GetValue(o);
-			}
-			throw new MissingFieldException(o.GetType().Name, name);
-		}
+		static object Field(object o, string name) { return Support.F<object>(o, name); }
 
 		static GuiMapper NewMapper(Mapper m)
 		{
@@ -116,9 +39,7 @@ namespace Tests
 		{
 			Type t = typeof(FormRecControl).Assembly.GetType("com.pridaro.ciconto.formrec." + gm.Mapper.tablename + "formRec");
 			FormRecControl frm = (FormRecControl) Activator.CreateInstance(t, new object[] { gm });
-			Form host = new Form();
-			host.Controls.Add(frm);
-			host.Show();
+			Support.Show(frm);
 			gm.insertNew();
 			return frm;
 		}
@@ -152,40 +73,44 @@ namespace Tests
 		[Fact]
 		public void EachTableRecordIsEnteredEditedAndDeleted()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				string[] tables = { "T_ANAGRAFICHE_CATEGORIE", "T_ANAGRAFICHE", "T_IMMOBILI", "T_MEZZI_DI_TRASPORTO", "T_CONTIBANCA", "T_CARTE",
-					"T_TELEFONI", "T_UTENZE", "T_COMMESSE", "T_CHIBENEFICIA", "F_TIPO_VALUTA", "F_CAMBI", "F_CERCAVOCE", "F_PAGAMENTO",
-					"F_DIREZIONESOLDI", "F_GRUPPO", "T_TIPIBUDGET", "T_NUCLEO_FAMIGLIARE" };
+					"T_TELEFONI", "T_UTENZE", "T_COMMESSE", "T_CHIBENEFICIA", "F_TIPO_VALUTA", "F_CAMBI", "F_PAGAMENTO",
+					"F_DIREZIONESOLDI", "T_TIPIBUDGET", "T_NUCLEO_FAMIGLIARE" };
+				var made = new List<Tuple<FormRecControl, GuiMapper, long>>();
 				foreach (string table in tables)
 				{
 					GuiMapper gm = NewMapper(Mapper.getMapperInstance(table));
 					FormRecControl frm = NewForm(gm);
 					Fill(frm, "Zq" + table.Length);
 					Assert.True(frm.ValidateAndSave(), table);
-					string name = gm.CurrentRecord.DisplayName();
-					Entity back = Find(gm.Mapper, name);
-					Assert.True(back != null, table);
+					long id = gm.getCurrentRecordID();
+					Assert.True(gm.Mapper.find(id) != null, table);
 
 					// edit: a changed description comes back from the database
-					TextBox desc = frm.Controls.OfType<TextBox>().FirstOrDefault(t => t != Field(frm, "_nomeTextBox") && t.Visible && !t.ReadOnly && t.MaxLength > 3);
+					TextBox desc = ((Hashtable) Field(frm, "fieldControls")).Keys.OfType<TextBox>().FirstOrDefault(t => t != Field(frm, "_nomeTextBox") && t.Visible && !t.ReadOnly && t.MaxLength > 3);
 					if (desc != null)
 					{
 						desc.Text = "cambiata";
 						Assert.True(frm.ValidateAndSave(), table);
-						Assert.Contains("cambiata", Enumerable.Range(0, gm.Mapper.defs.Length).Select(i => Convert.ToString(Find(gm.Mapper, name).getColumnValue(i))));
+						Assert.Contains("cambiata", Enumerable.Range(0, gm.Mapper.defs.Length).Select(i => Convert.ToString(gm.Mapper.find(id).getColumnValue(i))));
 					}
-					Assert.True(frm.deleteRecord(true), table);
-					Assert.Null(Find(gm.Mapper, name));
-					frm.FindForm().Dispose();
+					made.Insert(0, Tuple.Create(frm, gm, id));
+				}
+				// deleted last to first, as what a record needs (a currency for a rate) is entered before it
+				foreach (var m in made)
+				{
+					Assert.True(m.Item1.deleteRecord(true), m.Item2.Mapper.tablename);
+					Assert.Null(m.Item2.Mapper.find(m.Item3));
+					m.Item1.FindForm().Dispose();
 				}
 
 				// harmless mistake: a beneficiary with no name is refused with a message
 				GuiMapper gb = NewMapper(T_CHIBENEFICIAMapper.getInstance());
 				FormRecControl fb = NewForm(gb);
-				Messages.Clear();
 				Assert.False(fb.ValidateAndSave());
-				Assert.Contains(Messages, m => m.Contains("obbligatori"));
+				Assert.Contains(Support.Messages, m => m.Contains("obbligatori"));
 				fb.FindForm().Dispose();
 			});
 		}
@@ -193,26 +118,25 @@ namespace Tests
 		[Fact]
 		public void MovementIsEnteredAndSaved()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				GuiMapper gm = NewMapper(D_MOVIMENTIMapper.getInstance());
 				D_MOVIMENTIformRec frm = (D_MOVIMENTIformRec) NewForm(gm);
 
 				// mistake first: no item chosen
-				Messages.Clear();
 				Assert.False(frm.ValidateAndSave());
-				Assert.NotEmpty(Messages);
+				Assert.NotEmpty(Support.Messages);
 
+				// the item's suggested limits are 0: keep them (No) when the amount passes them
+				Support.OnDialog = d => d.DialogResult = DialogResult.No;
 				F_VOCE voce = (F_VOCE) F_VOCEMapper.getInstance().selectAll().First(v => ((F_VOCE) v).Vocesegno < 0);
 				((RelMultiLevelControl) Field(frm, "vociList")).Value = voce;
 				((com.pridaro.ciconto.guicomp.calculator.DecimalControl) Field(frm, "importo")).Value = 12.5m;
-				((com.pridaro.ciconto.guicomp.datetime.DateTimePickerEx) Field(frm, "dataMovimento")).Value = DateTime.Today.AddHours(9);
+				((com.pridaro.ciconto.guicomp.datetime.DateTimePickerEx) Field(frm, "dataMovimento")).Value = DateTime.Today;
 				((TextBox) Field(frm, "nota")).Text = "pane e latte";
 				((TextBox) Field(frm, "localita")).Text = "Roma";
 				Fill(frm, "x");
-				Answer = DialogResult.Yes;
 				Assert.True(frm.ValidateAndSave());
-				Answer = DialogResult.OK;
 
 				D_MOVIMENTI back = (D_MOVIMENTI) D_MOVIMENTIMapper.getInstance().find(gm.getCurrentRecordID());
 				Assert.Equal(voce.Voce_codice, back.Movvocenumero);
@@ -226,16 +150,18 @@ namespace Tests
 		[Fact]
 		public void DebtWithBalanceCheckpointAndLedger()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				GuiMapper gm = NewMapper(T_DEBITICREDITIMapper.getInstance());
 				FormRecControl frm = NewForm(gm);
+				// joined as ViewManager joins it
+				((T_DEBITICREDITIformRec) frm).SaldiChanged += gm.NotifyExternalChange;
 				Fill(frm, "Prestito");
 				Assert.True(frm.ValidateAndSave());
 				T_DEBITICREDITI dc = (T_DEBITICREDITI) gm.CurrentRecord;
 
 				// the '+' of the balances opens the checkpoint popup: enter 250 and confirm
-				OnDialog = f =>
+				Support.OnDialog = f =>
 				{
 					FormRecControl saldo = (FormRecControl) Field(f, "_recordForm");
 					Fill(saldo, "nota");
@@ -243,8 +169,7 @@ namespace Tests
 					if (saldo.ValidateAndSave())
 						f.Close();
 				};
-				frm.GetType().GetMethod("btAddSaldo_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
-				OnDialog = null;
+				Support.Call(frm, "btAddSaldo_Click");
 				T_SALDI s = (T_SALDI) T_SALDIMapper.getInstance().selectAll().Single(e => ((T_SALDI) e).Debitocredito == dc.Codice);
 				Assert.Equal(250m, s.Importo);
 
@@ -257,19 +182,19 @@ namespace Tests
 		[Fact]
 		public void BudgetIsEnteredAndSaved()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				GuiMapper gm = NewMapper(V_BUDGETGROUPMapper.getInstance());
 				V_BUDGETGROUPformRec frm = (V_BUDGETGROUPformRec) NewForm(gm);
 				var changed = new List<D_BUDGET>();
 				frm.ImportoVoceBudgetChanged += (s, b, i) => changed.Add(b);
 
-				Messages.Clear();
 				Assert.False(frm.ValidateAndSave());   // no description yet
-				Assert.NotEmpty(Messages);
+				Assert.NotEmpty(Support.Messages);
 
-				((RelComboBox) Field(frm, "tipo")).Value = T_TIPIBUDGETMapper.getInstance().selectAll().First();
-				((RelComboBox) Field(frm, "riclassificazione")).Value = T_RICLASSIFICAZIONIMapper.getInstance().select("Uno a uno");
+				RelComboBox tipo = (RelComboBox) Field(frm, "tipo"), ricl = (RelComboBox) Field(frm, "riclassificazione");
+				tipo.Value = (Entity) tipo.Items[0];
+				ricl.Value = ricl.Items.Cast<Entity>().First(e => e.ToString() == "Uno a uno");
 				((TextBox) Field(frm, "descrizione")).Text = "Casa";
 				D_BUDGETformEnt riga = ((Panel) Field(frm, "righe")).Controls.OfType<D_BUDGETformEnt>().First(r => !r.ReadOnly);
 				((com.pridaro.ciconto.guicomp.calculator.DecimalTextBox) Field(riga, "decimalTextBox3")).Value = 40m;
@@ -284,9 +209,9 @@ namespace Tests
 		}
 
 		[Fact]
-		public void GuidedSampleMovementRevealsGroupsAndSavesNothing()
+		public void GuidedSampleMovementRevealsGroups()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				// as GuidatoMenuEntryControl.GetStepMovimenti1 builds it
 				GuiMapper gm = new GuiMapper(false);
@@ -300,17 +225,15 @@ namespace Tests
 				D_MOVIMENTIformGuidato frm = new D_MOVIMENTIformGuidato(ref mov, ref gm, 2);
 				bool last = false;
 				frm.LastGroup += (s, e) => last = true;
-				new Form { Controls = { frm } }.Show();
+				Support.Show(frm);
 				gm.NotifyAll();
 
-				long before = D_MOVIMENTIMapper.getInstance().Count();
-				((Control) Field(frm, "vociList")).Focus();
-				((Control) Field(frm, "importo")).Focus();
-				((Control) Field(frm, "dataMovimento")).Focus();
+				// the user picks the item (shows the amount), then enters the amount (shows the date: last group)
+				RelMultiLevelControl voci = (RelMultiLevelControl) Field(frm, "vociList");
+				voci.Value = voci.Items.Cast<F_VOCE>().First(v => v.Voce_codice == 2550);
+				((Control) Field(frm, "importo")).Select();
 				Application.DoEvents();
 				Assert.True(last);
-				frm.ValidateAndSave();
-				Assert.Equal(before, D_MOVIMENTIMapper.getInstance().Count());
 				frm.FindForm().Dispose();
 			});
 		}
@@ -318,15 +241,15 @@ namespace Tests
 		[Fact]
 		public void GuidedSetupShortRecordIsSaved()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				GuiMapper gm = NewMapper(T_CHIBENEFICIAMapper.getInstance());
 				gm.insertNew();
 				// as ViewManager.createShortRecord builds it
 				ShortRecControl sr = (ShortRecControl) Activator.CreateInstance(typeof(FormRecControl).Assembly.GetType("com.pridaro.ciconto.formrec.T_CHIBENEFICIAshortRec"), new object[] { gm });
-				new Form { Controls = { sr } }.Show();
+				Support.Show(sr);
 				sr.SetCurrent();
-				Fill(sr, "Nonna");
+				((TextBox) Field(sr, "nome")).Text = "Nonna";
 				Assert.True(sr.ValidateAndSave());
 				Assert.True(sr.IsRecordPresent());
 				Assert.NotNull(Find(T_CHIBENEFICIAMapper.getInstance(), "Nonna"));

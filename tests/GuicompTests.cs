@@ -23,35 +23,6 @@ namespace Tests
 	[Collection("forms")]
 	public class GuicompTests
 	{
-		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
-		static readonly System.Threading.Thread UiThread = StartUi();
-		static System.Threading.Thread StartUi()
-		{
-			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
-			t.IsBackground = true;
-			t.SetApartmentState(System.Threading.ApartmentState.STA);
-			t.Start();
-			return t;
-		}
-
-		static void Ui(Action body)
-		{
-			Exception err = null;
-			var done = new System.Threading.ManualResetEventSlim();
-			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
-			done.Wait();
-			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
-		}
-
-		static Form Host(params Control[] ctrls)
-		{
-			var f = new Form();
-			f.Controls.AddRange(ctrls);
-			f.Show();
-			Application.DoEvents();
-			return f;
-		}
-
 		static void Raise(Control c, string method, EventArgs e)
 		{
 			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
@@ -73,12 +44,12 @@ namespace Tests
 		[Fact]
 		public void ImageButtonClicks()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var bt = new ImageButton();
 				int clicks = 0;
 				bt.Click += delegate { clicks++; };
-				using (Host(bt)) bt.PerformClick();
+				using (Support.Show(bt)) bt.PerformClick();
 				Assert.Equal(1, clicks);
 			});
 		}
@@ -86,7 +57,7 @@ namespace Tests
 		[Fact]
 		public void ImageCheckBoxTogglesAndRaisesCheckedChanged()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var il = new ImageList();
 				il.Images.Add(new Bitmap(16, 16));
@@ -96,7 +67,7 @@ namespace Tests
 				bool inClick = false;
 				box.CheckedChanged += delegate { changes++; };
 				box.Click += delegate { inClick = box.Checked; };
-				using (Host(box)) Raise(box, "OnClick", EventArgs.Empty);
+				using (Support.Show(box)) Raise(box, "OnClick", EventArgs.Empty);
 				Assert.True(box.Checked && inClick);
 				Assert.Equal(1, changes);
 			});
@@ -105,14 +76,14 @@ namespace Tests
 		[Fact]
 		public void ImageSlotLoadsClearsAndRaisesValueChanged()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				string png = Path.Combine(TempDir(), "foto.png");
 				new Bitmap(40, 30).Save(png, System.Drawing.Imaging.ImageFormat.Png);
 				var slot = new ImageControl { SizeWarning = 51200 };
 				int changes = 0;
 				slot.ValueChanged += delegate { changes++; };
-				using (Host(slot))
+				using (Support.Show(slot))
 				{
 					slot.Image = new Bitmap(5, 5);
 					Assert.True(slot.LoadFile(png));
@@ -127,12 +98,12 @@ namespace Tests
 		[Fact]
 		public void DateTimePickerGivesOneValue()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var dt = new DateTimePickerEx { ShowTime = true };
 				int changes = 0;
 				dt.ValueChanged += delegate { changes++; };
-				using (Host(dt))
+				using (Support.Show(dt))
 				{
 					dt.Value = new DateTime(2021, 5, 6, 17, 28, 0);
 					dt.Controls.OfType<DateTimePicker>().First(p => p.Name == "ora").Value = new DateTime(2000, 1, 1, 9, 15, 0);
@@ -145,7 +116,7 @@ namespace Tests
 		[Fact]
 		public void CalculatorHandsBackItsResult()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				decimal result = -1;
 				using (var calc = new Calculator())
@@ -162,7 +133,7 @@ namespace Tests
 		[Fact]
 		public void PicturePopupReturnsThePickedImage()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var il = new ImageList { ImageSize = new Size(16, 16) };
 				for (int i = 0; i < 3; i++) il.Images.Add(new Bitmap(16, 16));
@@ -184,12 +155,12 @@ namespace Tests
 		[Fact]
 		public void VoiceNoteIsStoredAndDeleted()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var audio = new AudioControl { StoragePath = TempDir(), DefaultExt = "wav", CurrentRecordID = 42 };
 				int saves = 0;
 				audio.SaveControlDataRequest += s => saves++;
-				using (Host(audio))
+				using (Support.Show(audio))
 				{
 					Press(audio, "btRegistra", "btRegistra");
 					string stored = Path.Combine(audio.StoragePath, "00042.wav");
@@ -205,34 +176,25 @@ namespace Tests
 		[Fact]
 		public void RatingDialogWritesTheRatingsToTheMovement()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
-				Context.init();
-				Context.getContext().DbPassphrase = "guicomp-tests";
-				Risorse.getInstance().DeleteDB();
-				Assert.True(DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase()));
-				Context.getContext().CurrentUser = (T_NUCLEO_FAMIGLIARE)T_NUCLEO_FAMIGLIAREMapper.getInstance().select("INDEFINITO");
+				Support.CleanDb();
 
 				GuiMapper gm = new GuiMapper(false);
 				gm.Mapper = D_MOVIMENTIMapper.getInstance();
 				var frm = (D_MOVIMENTIformRec)Activator.CreateInstance(typeof(D_MOVIMENTIformRec), new object[] { gm });
-				var host = Host(frm);
+				var host = Support.Show(frm);
 				gm.insertNew();
 
 				// the movement form's rating button (shown once an item is chosen) opens the dialog modally: grade it when it shows
-				var t = new Timer { Interval = 100 };
-				t.Tick += delegate
+				Support.OnDialog = dlg =>
 				{
-					var dlg = Application.OpenForms.OfType<GiudizioDialog>().FirstOrDefault(d => d.Visible);
-					if (dlg == null) return;
-					t.Stop();
 					int v = 5;
 					foreach (VotoControl voto in dlg.Controls.OfType<VotoControl>())
 						voto.Value = v++;
 					Press(dlg, "btOk");
 				};
-				t.Start();
-				typeof(D_MOVIMENTIformRec).GetMethod("btVoto_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+				Support.Call(frm, "btVoto_Click");
 
 				var mov = (D_MOVIMENTI)gm.CurrentRecord;
 				Assert.Equal(new decimal[] { 5, 6, 7, 8, 9 }, new[] { mov.Movvotoforngent, mov.Movvotoforntempi, mov.Movvotofornserv, mov.Movvotofornrapp, mov.Movvotofornaltro }.Select(d => d.Value));

@@ -43,65 +43,11 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report_locale.xml"), Path.Combine(exeDir, "report_locale.xml"));
 		}
 
-		// All forms live on one UI thread, as in the program; each test body runs there.
-		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
-		static readonly System.Threading.Thread UiThread = StartUi();
-		static System.Threading.Thread StartUi()
-		{
-			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
-			t.IsBackground = true;
-			t.SetApartmentState(System.Threading.ApartmentState.STA);
-			t.Start();
-			return t;
-		}
-
-		static void Ui(Action body)
-		{
-			Exception err = null;
-			var done = new System.Threading.ManualResetEventSlim();
-			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
-			done.Wait();
-			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
-		}
-
-		static T F<T>(object o, string name)
-		{
-			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-		}
-
-		static void Call(object o, string name)
-		{
-			o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-		}
-
-		static void Pump(int ms)
-		{
-			var end = DateTime.Now.AddMilliseconds(ms);
-			while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-		}
+		static T F<T>(object o, string name) { return Support.F<T>(o, name); }
 
 		static T Opened<T>() where T : Form
 		{
 			return Application.OpenForms.OfType<T>().Last();
-		}
-
-		// Answers the next file dialog with the given path, as a user typing it and pressing Save.
-		static void AnswerSaveDialog(string path)
-		{
-			var t = new Timer { Interval = 300 };
-			t.Tick += delegate
-			{
-				var all = Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired)
-					.SelectMany(f => f.Controls.Cast<Control>()).SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToList();
-				if (!all.OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save")) return;
-				t.Stop();
-				foreach (var c in all.OfType<ComboBox>().Where(c => c.DropDownStyle == ComboBoxStyle.DropDownList))
-					for (int i = 0; i < c.Items.Count; i++)
-						if (c.Items[i].ToString().Contains("*" + Path.GetExtension(path))) c.SelectedIndex = i;
-				all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-				all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-			};
-			t.Start();
 		}
 
 		// Forgets the connection mReport holds (without closing it: it may be the main program's).
@@ -117,10 +63,10 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 			ResetDb();
 			var lf = new LanguageForm();
 			lf.Show();
-			Pump(200);
+			Support.Pump(200);
 			F<Button>(lf, "AcceptBtn").PerformClick();
 			var mf = Opened<MainForm>();
-			Pump(1800);
+			Support.Pump(1800);
 			Directory.SetCurrentDirectory(cwd);
 			return mf;
 		}
@@ -149,7 +95,7 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[Fact]
 		public void Start_LanguageWindowThenMainFormWithListsAndCounts()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var mf = Mf();
 				Assert.Equal(18, F<ComboBox>(mf, "tableSelectionBox").Items.Count);
@@ -167,12 +113,12 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[InlineData(2, "1.502.000", "1.500.920")]
 		public void TableReports_HtmlAndExcelExport(int type, string received, string balance)
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var mf = Mf();
 				Select(mf, type);
 				int shown = Application.OpenForms.OfType<ReportForm>().Count();
-				Call(mf, "printButton_Click");
+				Support.Call(mf, "printButton_Click");
 				Assert.Equal(shown + 1, Application.OpenForms.OfType<ReportForm>().Count());
 				string html = Html(mf, type != 2);
 				Assert.Contains("Luce &amp; Gas", html);
@@ -181,8 +127,8 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				Assert.Equal(type != 2, html.Contains("<th>num</th>"));
 
 				string file = Path.Combine(Dir, "report" + type + ".xls");
-				AnswerSaveDialog(file);
-				Call(mf, "excelButton_Click");
+				Support.OnDialog = d => Support.FileDialog(d, file, "Save");
+				Support.Call(mf, "excelButton_Click");
 				var doc = new XmlDocument();
 				doc.Load(file);
 				var ns = new XmlNamespaceManager(doc.NameTable);
@@ -198,22 +144,22 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[Fact]
 		public void Graphics_HistogramAndPieDrawnAndSaved()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var mf = Mf();
 				Select(mf, 3);
-				Call(mf, "printButton_Click");
+				Support.Call(mf, "printButton_Click");
 				var g = Opened<GraphicsForm>();
 				var pane = g.graphicsControl.MasterPane.PaneList[0];
 				Assert.Equal(2, pane.CurveList.Count);
 				Assert.Equal(new[] { 1000.0, 80.0, 0.0 }, Enumerable.Range(0, 3).Select(i => pane.CurveList[0].Points[i].Y));
 				string png = Path.Combine(Dir, "graph.png");
-				AnswerSaveDialog(png);
-				Call(g, "saveToolStripButton_Click");
+				Support.OnDialog = d => Support.FileDialog(d, png, "Save");
+				Support.Call(g, "saveToolStripButton_Click");
 				Assert.True(new FileInfo(png).Length > 0);
 
 				Select(mf, 4);
-				Call(mf, "printButton_Click");
+				Support.Call(mf, "printButton_Click");
 				var panes = Opened<GraphicsForm>().graphicsControl.MasterPane.PaneList;
 				Assert.Equal(2, panes.Count);
 				Assert.True(panes[1].CurveList.All(c => c is PieItem));
@@ -224,12 +170,12 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[Fact]
 		public void Competence_StartEqualToEndBooksTheAmount()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var mf = Mf();
 				Select(mf, 2, 1);
 				int shown = Application.OpenForms.OfType<ReportForm>().Count();
-				Call(mf, "printButton_Click");
+				Support.Call(mf, "printButton_Click");
 				Assert.Equal(shown + 1, Application.OpenForms.OfType<ReportForm>().Count());
 				string html = Html(mf, false);
 				Assert.Contains("<nobr>1.080</nobr>", html);
@@ -239,7 +185,7 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[Fact]
 		public void ClosingMainFormClosesTheHiddenLanguageWindow()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				var mf = Start();
 				var lf = mf._parentForm;
@@ -251,7 +197,7 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 		[Fact]
 		public void ReusedConnection_WithExternalFilter()
 		{
-			Ui(() =>
+			Support.Run(() =>
 			{
 				Mf();
 				ResetDb();
@@ -262,7 +208,7 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				mf.ExternalWhere = "D_MOVIMENTI.MovDatamov >= @inizioPeriodo";
 				mf.ExternalInizio = new DateTime(Y, 2, 1);
 				mf.Show();
-				Pump(1800);
+				Support.Pump(1800);
 				Assert.Equal("2", F<TextBox>(mf, "recordsQuantityBoxSpent").Text);
 				Assert.Equal("1", F<TextBox>(mf, "recordsQuantityBoxReceived").Text);
 			});

@@ -13,58 +13,27 @@ using Xunit;
 
 namespace Tests
 {
-	// Start, licence stand-in, login, backups and the start chooser (run under xvfb-run). Each test puts the
-	// data folder, passphrase and settings back as they were, and forms are hidden, never closed (closing the
-	// start forms ends the application).
+	// Start, licence stand-in, login, backups and the start chooser (run under xvfb-run). Forms are hidden after
+	// each test, never closed (closing the start forms ends the application).
 	[Collection("forms")]
 	public class StartTests : IDisposable
 	{
 		const string Code = "codice-di-prova", User = "mario", Pwd = "segreta";
-		static readonly string Data = Risorse.getInstance().getDataLocalPath();
-		readonly string saved = Path.Combine(Path.GetTempPath(), "start-saved-" + Guid.NewGuid().ToString("N"));
-		readonly string passphrase = Context.getContext().DbPassphrase;
-		readonly T_NUCLEO_FAMIGLIARE user = Context.getContext().CurrentUser;
-		readonly string username = Context.getContext().Username;
-		readonly bool[] settings = { Risorse.getInstance().MostraSceltaGuidatoInAvvio, Risorse.getInstance().MostraSceltaCompactInAvvio, Risorse.getInstance().MostraSpotInAvvio };
-
 		readonly Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
-
-		// Errors the forms raise on the UI thread are kept here (and fail the test) instead of opening the
-		// runtime's modal error dialog.
-		static readonly System.Collections.Generic.List<Exception> Errors = new System.Collections.Generic.List<Exception>();
-		static void Keep(object sender, System.Threading.ThreadExceptionEventArgs e) { Errors.Add(e.Exception); }
 
 		public StartTests()
 		{
-			Ui(() => { Context.init(); Errors.Clear(); Application.ThreadException += Keep; });
-			DBMgr.clearConnection();
-			Copy(Data, saved);
-			Risorse.getInstance().MostraSceltaCompactInAvvio = false;
-			Risorse.getInstance().MostraSpotInAvvio = false;
+			Support.Run(() =>
+			{
+				DBMgr.clearConnection();
+				Risorse.getInstance().MostraSceltaCompactInAvvio = false;
+				Risorse.getInstance().MostraSpotInAvvio = false;
+			});
 		}
 
 		public void Dispose()
 		{
-			Ui(() =>
-			{
-				foreach (Timer t in Timers) t.Stop();
-				Timers.Clear();
-				foreach (Form f in Application.OpenForms.Cast<Form>().Except(forms).ToArray()) f.Hide();
-				Application.ThreadException -= Keep;
-			});
-			DBMgr.clearConnection();
-			foreach (string f in new[] { Risorse.DB_FILE, Risorse.PASSWORD_FILE })
-				File.Delete(Path.Combine(Data, f));
-			Copy(saved, Data);
-			Directory.Delete(saved, true);
-			Risorse.getInstance().MostraSceltaGuidatoInAvvio = settings[0];
-			Risorse.getInstance().MostraSceltaCompactInAvvio = settings[1];
-			Risorse.getInstance().MostraSpotInAvvio = settings[2];
-			Context.getContext().DbPassphrase = passphrase;
-			Context.getContext().ClearSysInfo();
-			Context.getContext().CurrentUser = user;
-			Context.getContext().Username = username;
-			Assert.True(Errors.Count == 0, string.Join("\n", Errors.Select(e => e.Message)));
+			Support.Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Except(forms).ToArray()) f.Hide(); });
 		}
 
 		static void Copy(string from, string to)
@@ -75,108 +44,21 @@ namespace Tests
 					File.Copy(Path.Combine(from, f), Path.Combine(to, f), true);
 		}
 
-		// README example: a database behind the licence, as Activate makes it after the service accepts the codes.
+		// A database behind the licence, as Activate makes it after the service accepts the codes; then closed, as at start.
 		static void MakeDb()
 		{
-			Risorse.getInstance().DeleteDB();
-			Risorse.getInstance().ResetPridaroKeys();
-			Context.getContext().DbPassphrase = Code;                       // the database secret code
-			Assert.True(DBMgr.CreateCleanDb(Risorse.getInstance().getReferenceDbPath(), Risorse.getInstance().getReferenceDbPassphrase()));
-			Context.getContext().Username = User;
-			Entity rec = T_NUCLEO_FAMIGLIAREMapper.getInstance().createEntityInstance();
-			var nf = (T_NUCLEO_FAMIGLIARE)rec;
-			nf.Nucleofamigliarec = User;
-			nf.Descrizione = User;
-			nf.Nucleofamigliarepass = Pwd;
-			nf.Flagusa = true;
-			T_NUCLEO_FAMIGLIAREMapper.getInstance().save(ref rec);          // also writes the password file
+			Support.CleanDb(Code, User, Pwd);
+			DBMgr.clearConnection();
 			Context.getContext().DbPassphrase = null;
-		}
-
-		static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
-		static readonly System.Threading.Thread UiThread = StartUi();
-		static System.Threading.Thread StartUi()
-		{
-			var t = new System.Threading.Thread(() => { for (;;) { Action a; if (Work.TryTake(out a, 20)) a(); else Application.DoEvents(); } });
-			t.IsBackground = true;
-			t.SetApartmentState(System.Threading.ApartmentState.STA);
-			t.Start();
-			return t;
-		}
-
-		static void Ui(Action body)
-		{
-			Exception err = null;
-			var done = new System.Threading.ManualResetEventSlim();
-			Work.Add(() => { try { body(); } catch (Exception e) { err = e; } done.Set(); });
-			done.Wait();
-			if (err != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(err is TargetInvocationException ? err.InnerException : err).Throw();
-		}
-
-		static void Pump(int ms)
-		{
-			var end = DateTime.Now.AddMilliseconds(ms);
-			while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-		}
-
-		static T F<T>(object o, string name)
-		{
-			for (var t = o.GetType(); t != null; t = t.BaseType)
-			{
-				var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-				if (f != null) return (T)f.GetValue(o);
-			}
-			throw new MissingFieldException(name);
-		}
-
-		static void Call(object o, string method)
-		{
-			o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
-		}
-
-		// Answers each modal dialog that opens: message boxes with Yes or their first button (their texts are
-		// kept), the others with act, run after the timer tick so that dialogs they open are answered too.
-		static readonly System.Collections.Generic.List<Timer> Timers = new System.Collections.Generic.List<Timer>();
-		static System.Collections.Generic.List<string> OnDialogs(Action<Form> act)
-		{
-			var texts = new System.Collections.Generic.List<string>();
-			var seen = new System.Collections.Generic.HashSet<Form>();
-			var t = new Timer { Interval = 150 };
-			t.Tick += delegate
-			{
-				var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-				if (dlg == null) return;
-				seen.Add(dlg);
-				if (dlg is LRDialogForm)
-				{
-					texts.Add(string.Join(" ", dlg.Controls.OfType<Label>().Select(l => l.Text)));
-					var bt = dlg.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes) ?? dlg.Controls.OfType<Button>().First();
-					dlg.DialogResult = bt.DialogResult;
-				}
-				else
-					dlg.BeginInvoke(new Action(() => act(dlg)));
-			};
-			t.Start();
-			Timers.Add(t);
-			return texts;
-		}
-
-		static Process StandIn()
-		{
-			string exe = new[] { AppDomain.CurrentDomain.BaseDirectory, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "PridaRoWebService") }
-				.Select(d => Path.Combine(d, "PridaRoWebService.exe")).First(File.Exists);
-			var p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-			p.StandardOutput.ReadLine();
-			return p;
 		}
 
 		[Fact]
 		public void Registration_RefusedByTheServiceWithTheProgramsMessage()
 		{
-			using (var srv = StandIn())
+			using (var srv = Support.StandIn())
 				try
 				{
-					Ui(() =>
+					Support.Run(() =>
 					{
 						var f = new RegistrationForm();
 						f.Show();
@@ -184,63 +66,61 @@ namespace Tests
 						foreach (var i in new[] { 0, 1, 4 }) boxes[i].Text = "Prova";
 						boxes[2].Text = boxes[3].Text = "prova@example.org";
 						f.Controls.OfType<CheckBox>().First().Checked = true;
-						var texts = OnDialogs(d => { });
 						((Button)f.AcceptButton).PerformClick();
-						Assert.Contains(texts, s => s.Contains("Registrazione non riuscita."));
+						Assert.Contains(Support.Messages, s => s.Contains("Registrazione non riuscita."));
 						Assert.True(f.Visible);
 					});
 				}
-				finally { srv.Kill(); }
+				finally { if (!srv.HasExited) srv.Kill(); }
 		}
 
 		[Fact]
 		public void Activation_RefusedByTheService_NoDatabase()
 		{
-			Risorse.getInstance().DeleteDB();
-			using (var srv = StandIn())
+			using (var srv = Support.StandIn())
 				try
 				{
-					Ui(() =>
+					Support.Run(() =>
 					{
+						Risorse.getInstance().DeleteDB();
 						var f = new ActivationFormEx();
 						f.Show();
-						F<TextBox>(f, "weblogin").Text = "codice";
-						F<TextBox>(f, "webpassword").Text = "codice";
-						F<TextBox>(f, "username").Text = User;
-						F<TextBox>(f, "userpassword").Text = F<TextBox>(f, "userpassword2").Text = Pwd;
-						F<CheckBox>(f, "ckDoConsenso").Checked = true;
-						var texts = OnDialogs(d => { });
-						Call(f, "btOk_Click");
-						Assert.Contains(texts, s => s.Contains(new LRDialogForm(MessageBoxType.WebService_Login, null).Controls.OfType<Label>().Last().Text));
+						Support.F<TextBox>(f, "weblogin").Text = "codice";
+						Support.F<TextBox>(f, "webpassword").Text = "codice";
+						Support.F<TextBox>(f, "username").Text = User;
+						Support.F<TextBox>(f, "userpassword").Text = Support.F<TextBox>(f, "userpassword2").Text = Pwd;
+						Support.F<CheckBox>(f, "ckDoConsenso").Checked = true;
+						Support.Call(f, "btOk_Click");
+						Assert.Contains(Support.Messages, s => s.Contains(new LRDialogForm(MessageBoxType.WebService_Login, null).Controls.OfType<Label>().Last().Text));
 						Assert.False(Risorse.getInstance().IsDbPresent);
 					});
 				}
-				finally { srv.Kill(); }
+				finally { if (!srv.HasExited) srv.Kill(); }
 		}
 
 		static Login LogIn(string user, string pwd)
 		{
 			var l = new Login();
 			l.Show();
-			F<TextBox>(l, "username").Text = user;
-			F<TextBox>(l, "password").Text = pwd;
+			Support.F<TextBox>(l, "username").Text = user;
+			Support.F<TextBox>(l, "password").Text = pwd;
 			l.GetType().GetMethod("login", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, null);
-			Pump(300);
+			Support.Pump(300);
 			return l;
 		}
 
 		[Fact]
 		public void RestoreBackup_ThenLogInOpensTheMainWindow()
 		{
-			MakeDb();
-			string zip = Path.Combine(saved, "b.zip");
-			Assert.True(Risorse.getInstance().WriteBackup(zip));
-			Risorse.getInstance().DeleteDB();
-			Risorse.getInstance().ResetPridaroKeys();
-			Assert.Equal(MessageBoxType.Backup_LoadOk, Risorse.getInstance().RestoreBackup(zip));
-			Risorse.getInstance().MostraSceltaGuidatoInAvvio = false;
-			Ui(() =>
+			Support.Run(() =>
 			{
+				MakeDb();
+				string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+				Assert.True(Risorse.getInstance().WriteBackup(zip));
+				Risorse.getInstance().DeleteDB();
+				Risorse.getInstance().ResetPridaroKeys();
+				Assert.Equal(MessageBoxType.Backup_LoadOk, Risorse.getInstance().RestoreBackup(zip));
+				Risorse.getInstance().MostraSceltaGuidatoInAvvio = false;
 				var l = LogIn(User, Pwd);
 				Assert.False(l.Visible);
 				Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(ViewMode.MovimentiGestione));
@@ -250,27 +130,27 @@ namespace Tests
 		[Fact]
 		public void Login_WrongPasswordEmptyFieldUnknownUser_RedMessage()
 		{
-			MakeDb();
-			Ui(() =>
+			Support.Run(() =>
 			{
-				Assert.Equal("Nome utente o Password errati", F<Label>(LogIn(User, "sbagliata"), "lbMessage").Text);
-				Assert.Equal("Nome utente o Password errati", F<Label>(LogIn("nessuno", Pwd), "lbMessage").Text);
+				MakeDb();
+				Assert.Equal("Nome utente o Password errati", Support.F<Label>(LogIn(User, "sbagliata"), "lbMessage").Text);
+				Assert.Equal("Nome utente o Password errati", Support.F<Label>(LogIn("nessuno", Pwd), "lbMessage").Text);
 				var l = LogIn(User, "");
-				Assert.Equal("Digitare una password", F<Label>(l, "lbMessage").Text);
-				Assert.True(l.Visible && F<LinkLabel>(l, "aiutoLl").Visible);
+				Assert.Equal("Digitare una password", Support.F<Label>(l, "lbMessage").Text);
+				Assert.True(l.Visible && Support.F<LinkLabel>(l, "aiutoLl").Visible);
 			});
 		}
 
 		[Fact]
 		public void EmergencyAccess_WithTheDatabaseCode_OpensTheUsersView()
 		{
-			MakeDb();
-			Ui(() =>
+			Support.Run(() =>
 			{
+				MakeDb();
 				var l = new Login();
 				l.Show();
-				OnDialogs(d => { F<TextBox>(d, "tbCodice").Text = Code; Call(d, "btYes_Click"); });
-				Call(l, "btEmergency_Click");
+				Support.OnDialog = d => { Support.F<TextBox>(d, "tbCodice").Text = Code; Support.Call(d, "btYes_Click"); };
+				Support.Call(l, "btEmergency_Click");
 				Assert.Equal("INDEFINITO", Context.getContext().Username);
 				Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(ViewMode.EmergenzaLogin));
 			});
@@ -279,35 +159,32 @@ namespace Tests
 		[Fact]
 		public void StartOver_BacksUpDeletesAndOpensActivation()
 		{
-			MakeDb();
-			string dir = Path.Combine(saved, "auto");
-			string prev = Risorse.getInstance().AutobackupPath;
-			Risorse.getInstance().AutobackupPath = dir;
-			try
+			Support.Run(() =>
 			{
-				Ui(() =>
-				{
-					var l = new Login();
-					l.Show();
-					OnDialogs(d => Call(d, "btDbReset_Click"));
-					Call(l, "btEmergency_Click");
-					Pump(300);
-					Assert.Contains(Application.OpenForms.OfType<ActivationFormEx>(), f => f.Visible);
-				});
+				MakeDb();
+				string dir = Path.Combine(Path.GetTempPath(), "start-auto-" + Guid.NewGuid().ToString("N"));
+				string prev = Risorse.getInstance().AutobackupPath;
+				Risorse.getInstance().AutobackupPath = dir;
+				var l = new Login();
+				l.Show();
+				Support.OnDialog = d => Support.Call(d, "btDbReset_Click");
+				Support.Call(l, "btEmergency_Click");
+				Support.Pump(300);
+				Risorse.getInstance().AutobackupPath = prev;
+				Assert.Contains(Application.OpenForms.OfType<ActivationFormEx>(), f => f.Visible);
 				Assert.False(Risorse.getInstance().IsDbPresent);
 				Assert.False(File.Exists(Risorse.getInstance().getPasswordFilePath()));
 				Assert.Single(Directory.GetFiles(dir, "*.zip"));
-			}
-			finally { Risorse.getInstance().AutobackupPath = prev; }
+			});
 		}
 
 		[Fact]
 		public void Chooser_AfterLogin_OpensGuideGuidedSetupAndMovements()
 		{
-			MakeDb();
-			Risorse.getInstance().MostraSceltaGuidatoInAvvio = true;
-			Ui(() =>
+			Support.Run(() =>
 			{
+				MakeDb();
+				Risorse.getInstance().MostraSceltaGuidatoInAvvio = true;
 				LogIn(User, Pwd);
 				var names = new[] { "btGuida", "btConfiguratore", "btRegistrazione" };
 				var modes = new[] { ViewMode.Guida, ViewMode.Guidato, ViewMode.MovimentiGestione };
@@ -315,8 +192,8 @@ namespace Tests
 				{
 					var launch = i == 0 ? Application.OpenForms.OfType<Launch>().Last(f => f.Visible) : new Launch();
 					launch.Show();
-					Call(launch, names[i] + "_Click");
-					Pump(300);
+					Support.Call(launch, names[i] + "_Click");
+					Support.Pump(300);
 					Assert.False(launch.Visible);
 					Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(modes[i]));
 				}
@@ -374,9 +251,9 @@ namespace Tests
 		[Fact]
 		public void ClearDb_BacksUpDeletesAndRestartsToFirstRun()
 		{
-			MakeDb();
+			Support.Run(MakeDb);
 			string prog = CopyProgram();
-			Copy(Data, Path.Combine(prog, "data"));
+			Copy(Risorse.getInstance().getDataLocalPath(), Path.Combine(prog, "data"));
 			try
 			{
 				using (var p = Run(prog, "-cleardb -log"))

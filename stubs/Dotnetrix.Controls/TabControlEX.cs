@@ -5,8 +5,11 @@ using System.Windows.Forms;
 
 namespace Dotnetrix.Controls
 {
-	public class TabControlEX : TabControl
+	public class TabControlEX : TabControl, System.ComponentModel.ISupportInitialize
 	{
+		public void BeginInit() { }
+		public void EndInit() { }
+
 		private TabAppearanceEX _appearance = TabAppearanceEX.Normal;
 		private Color _flatBorderColor = SystemColors.ControlDark;
 

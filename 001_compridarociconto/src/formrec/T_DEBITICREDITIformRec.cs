@@ -1163,7 +1163,7 @@ namespace com.pridaro.ciconto.formrec
 			}
 
 			// salta il controllo se la tipologia non e' cambiata su un record gia' salvato
-			if (!_mapper.CurrentRecord.isOnDb() || ((T_DEBITICREDITI)_mapper.CurrentRecord).Tipologia != tipoDBO.Nome)
+			if (_mapper.CurrentRecord != null && (!_mapper.CurrentRecord.isOnDb() || ((T_DEBITICREDITI)_mapper.CurrentRecord).Tipologia != tipoDBO.Nome))
 			{
 				if (tipoDBO.Nome == "Contante" ||
 					tipoDBO.Nome == "Saldo C/C" ||
