@@ -731,9 +731,8 @@ namespace com.pridaro.ciconto.formrec
                 ((FieldControl)fieldControls[this.nullDebitoCredito]).UpdateToEntity();
                 ((FieldControl)fieldControls[this.quotaCapitale]).UpdateToEntity();
 
-                // This throws if no handler is subscribed, because the event is raised without a
-                // null check.
-                this.CashFlowChanged(this, new EventArgs());
+                // Nothing in the program subscribes; without a listener this threw on every choice.
+                this.CashFlowChanged?.Invoke(this, new EventArgs());
             }
         }
     }

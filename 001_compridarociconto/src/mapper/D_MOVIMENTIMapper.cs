@@ -625,7 +625,6 @@ namespace com.pridaro.ciconto.mapper
             }
             r.Close();
             r.Dispose();
-            sc.Dispose();
 
             System.DateTime curDateTime = inizioProgressivoGiorno;
             int XValLen = 0;

@@ -23,8 +23,8 @@ namespace com.pridaro.ciconto.mapper
 	/// </summary>
 	public class F_CAMBIMapper : Mapper
 	{
-		// F_CAMBI column indexes the exchange-rate dialog binds.
-		public enum F_CAMBIField { Cambiovalutacodice = F_CAMBIBase.CAMBIOTIPOVALUTA, Cambiodataora = F_CAMBIBase.CAMBIODATAORA, Cambiocambio = F_CAMBIBase.CAMBIOCAMBIO }
+		// Column indexes the exchange-rate dialog binds: it edits the movement's exchange fields (its mapper is the movement's).
+		public enum F_CAMBIField { Cambiovalutacodice = D_MOVIMENTIBase.MOVCAMBIOTIPOVALUTA, Cambiodataora = D_MOVIMENTIBase.MOVCAMBIODATAORA, Cambiocambio = D_MOVIMENTIBase.MOVCAMBIOCAMBIO }
 
 		#region Singleton
 		/// <summary>
