@@ -77,12 +77,14 @@ namespace Tests
 			{
 				string[] tables = { "T_ANAGRAFICHE_CATEGORIE", "T_ANAGRAFICHE", "T_IMMOBILI", "T_MEZZI_DI_TRASPORTO", "T_CONTIBANCA", "T_CARTE",
 					"T_TELEFONI", "T_UTENZE", "T_COMMESSE", "T_CHIBENEFICIA", "F_TIPO_VALUTA", "F_CAMBI", "F_PAGAMENTO",
-					"F_DIREZIONESOLDI", "T_TIPIBUDGET", "T_NUCLEO_FAMIGLIARE" };
+					"F_DIREZIONESOLDI", "T_TIPIBUDGET", "T_NUCLEO_FAMIGLIARE", "F_CERCAVOCE" };
 				var made = new List<Tuple<FormRecControl, GuiMapper, long>>();
 				foreach (string table in tables)
 				{
 					GuiMapper gm = NewMapper(Mapper.getMapperInstance(table));
 					FormRecControl frm = NewForm(gm);
+					if (table == "F_CERCAVOCE")   // a search word needs the item it finds
+						((RelMultiLevelControl) Field(frm, "vociList")).Value = F_VOCEMapper.getInstance().selectAll()[0];
 					Fill(frm, "Zq" + table.Length);
 					Assert.True(frm.ValidateAndSave(), table);
 					long id = gm.getCurrentRecordID();
@@ -104,6 +106,28 @@ namespace Tests
 					Assert.True(m.Item1.deleteRecord(true), m.Item2.Mapper.tablename);
 					Assert.Null(m.Item2.Mapper.find(m.Item3));
 					m.Item1.FindForm().Dispose();
+				}
+
+				// from the tables view (Principale.AnagMapperChanged hands the form the mapper change): groups and
+				// items, keyed by code, are edited but not entered nor deleted; the sources are only shown
+				foreach (string table in new[] { "F_GRUPPO", "F_VOCE", "F_DADOVE" })
+				{
+					GuiMapper gm = NewMapper(Mapper.getMapperInstance(table));
+					FormRecControl frm = (FormRecControl) Activator.CreateInstance(typeof(FormRecControl).Assembly.GetType("com.pridaro.ciconto.formrec." + table + "formRec"), new object[] { gm });
+					Support.Show(frm);
+					frm.GuiMapperChanged(gm, GuiMapper.ElementsChanged.MapperChanged | GuiMapper.ElementsChanged.CurrentRecordIdx, EventArgs.Empty);
+					Assert.Null(gm.insertNew());
+					Assert.False(frm.deleteRecord(true), table);
+					long id = gm.getCurrentRecordID();
+					TextBox desc = ((Hashtable) Field(frm, "fieldControls")).Keys.OfType<TextBox>().FirstOrDefault(t => t != Field(frm, "_nomeTextBox") && t.Visible && !t.ReadOnly);
+					Assert.True((desc == null) == (table == "F_DADOVE"), table);
+					if (desc != null)
+					{
+						desc.Text = "cambiata";
+						Assert.True(frm.ValidateAndSave(), table);
+						Assert.Contains("cambiata", Enumerable.Range(0, gm.Mapper.defs.Length).Select(i => Convert.ToString(gm.Mapper.find(id).getColumnValue(i))));
+					}
+					frm.FindForm().Dispose();
 				}
 
 				// harmless mistake: a beneficiary with no name is refused with a message

@@ -21,5 +21,13 @@ namespace com.pridaro.ciconto.formrec
 			AddTesto("Aiuto:", F_GRUPPO.GRUPPOH, 320);
 			NascondiFlag();
 		}
+
+		// The table has no ID column, which a new record's insert reads back: as with the items,
+		// groups can be edited but not entered or deleted.
+		protected override void SetupGuiMapperFlags(GuiMapper sender)
+		{
+			sender.ReadOnly = false;
+			sender.Eliminabile = false;
+		}
 	}
 }
