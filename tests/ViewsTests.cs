@@ -175,6 +175,8 @@ namespace Tests
 					F<CheckBox>(ic, "ckUsaProxy").Checked = true;
 					F<TextBox>(ic, "tbProxyHostname").Text = "proxy.local";
 					F<DecimalTextBox>(ic, "tbProxyPort").Value = 3128;
+					var cbTheme = F<ComboBox>(ic, "cbTheme");
+					cbTheme.SelectedIndex = 1 - cbTheme.SelectedIndex;
 					Support.Call(ic, "btOk_Click");
 
 					Assert.False(r.MostraSceltaGuidatoInAvvio);
@@ -182,9 +184,6 @@ namespace Tests
 					Assert.Equal(CompactModes.Express, r.MovSemplificati);
 					Assert.Equal(dir, r.AutobackupPath);
 					Assert.Equal("USD", r.ValutaPridaro);
-					var cbTheme = F<ComboBox>(ic, "cbTheme");
-					cbTheme.SelectedIndex = 1 - cbTheme.SelectedIndex;
-					Support.Call(ic, "btOk_Click");
 					Assert.NotSame(theme, r.ApplicationTheme);
 					Support.Main(ViewMode.Guida);
 					ic = Support.Comp<ImpostazioniControl>(Support.Main(ViewMode.Impostazioni));
@@ -279,6 +278,53 @@ namespace Tests
 				D_MOVIMENTI first = movs.OrderBy(m => m.Movdatamov).First();
 				Assert.Equal("USD", first.Movcambiotipovaluta.Value);
 				Assert.Equal(2f, first.Movcambiocambio.Value);
+			});
+		}
+
+		[Fact]
+		public void LimitsDialog_YesRaisesTheItemsMaximum()
+		{
+			Support.Run(() =>
+			{
+				Entity voce = F_VOCEMapper.getInstance().find(2315);
+				((F_VOCE)voce).Voceimpmax = 100;
+				F_VOCEMapper.getInstance().save(ref voce);
+				var frm = Support.Comp<D_MOVIMENTIformRec>(Support.Main(ViewMode.MovimentiGestione));
+				F<GuiMapper>(frm, "_mapper").insertNew();
+				((com.pridaro.ciconto.guicomp.relcontrol.RelMultiLevelControl)F<object>(frm, "vociList")).Value = voce;
+				var importo = F<DecimalControl>(frm, "importo");
+				Form seen = null;
+				Support.OnDialog = d => { seen = d; d.DialogResult = DialogResult.Yes; };
+				importo.Value = 250m;
+				Assert.IsType<UpdatableLimitDialogForm>(seen);
+				Assert.Equal(250m, importo.Value);
+				Assert.Equal(250m, importo.MaxValue);
+				Assert.Equal(250L, ((F_VOCE)F_VOCEMapper.getInstance().find(2315)).Voceimpmax);
+				F<GuiMapper>(frm, "_mapper").revertCurrentRecord();
+			});
+		}
+
+		[Fact]
+		public void FieldsForm_ExtraFieldsAreWrittenToTheMovement()
+		{
+			Support.Run(() =>
+			{
+				var frm = Support.Comp<D_MOVIMENTIformRec>(Support.Main(ViewMode.MovimentiGestione));
+				var map = F<GuiMapper>(frm, "_mapper");
+				map.insertNew();
+				((com.pridaro.ciconto.guicomp.relcontrol.RelMultiLevelControl)F<object>(frm, "vociList")).Value = F_VOCEMapper.getInstance().find(2215);
+				Form seen = null;
+				Support.OnDialog = d =>
+				{
+					seen = d;
+					F<Panel>(d, "centerPanel").Controls[0].Controls.OfType<DecimalControl>().Single().Value = 42m;
+					Support.Call(d, "btOk_Click");
+				};
+				Support.Call(frm, "btExtra_Click");
+				Assert.IsType<FieldsForm>(seen);
+				Assert.Equal("42", map.CurrentRecord.getColumnValue(31).ToString());
+				Assert.Equal("True", map.CurrentRecord.getColumnValue(319).ToString());
+				map.revertCurrentRecord();
 			});
 		}
 	}

@@ -185,10 +185,6 @@ namespace com.pridaro.ciconto.layout
                     Risorse.getInstance().SetMessageAvatar(avatarIc.Image);
                 }
 
-                // The cast assumes every item is an ITheme. The constructor replaces the
-                // designer's string items with the registered themes.
-                Risorse.getInstance().ApplicationTheme = (ITheme) cbTheme.SelectedItem;
-
                 // Skipped when locked in OnLoad because entries exist.
                 if (!relCBvaluta.ReadOnly)
                 {
@@ -196,6 +192,11 @@ namespace com.pridaro.ciconto.layout
                 }
 
                 Risorse.getInstance().EnableMostUsed = ckEnableMostUsed.Checked;
+
+                // The cast assumes every item is an ITheme. The constructor replaces the
+                // designer's string items with the registered themes. Stored last: restyling may
+                // recreate this page's handle, whose OnLoad Reset() reloads the controls.
+                Risorse.getInstance().ApplicationTheme = (ITheme) cbTheme.SelectedItem;
 
                 _changed = false;
                 _avatarChanged = false;
