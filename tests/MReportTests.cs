@@ -35,12 +35,9 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 
 		static MReportTests()
 		{
-			// Standalone mReport opens db/pridaro_open.db from the working folder; the locale file lies beside the exe.
+			// Standalone mReport opens db/pridaro_open.db from the working folder.
 			Directory.CreateDirectory(Path.Combine(Dir, "db"));
 			MakeDb(Path.Combine(Dir, "db", "pridaro_open.db")).Close();
-			string exeDir = Path.GetDirectoryName(Application.ExecutablePath);
-			if (!File.Exists(Path.Combine(exeDir, "report_locale.xml")))
-				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report_locale.xml"), Path.Combine(exeDir, "report_locale.xml"));
 		}
 
 		static T F<T>(object o, string name) { return Support.F<T>(o, name); }

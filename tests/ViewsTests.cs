@@ -116,17 +116,14 @@ namespace Tests
 							+ "<Worksheet ss:Name='Movimenti'><Table><Row/><Row><Cell><Data>" + Y + "-02-01</Data></Cell><Cell><Data>Contante</Data></Cell><Cell><Data>"
 							+ v.Direzione.Direzionesoldidec + " -&gt; " + v.Gruppo.Gruppo + " -&gt; " + v.Voce + "</Data></Cell><Cell/><Cell><Data>12</Data></Cell>"
 							+ "<Cell><Data>pane</Data></Cell></Row></Table></Worksheet></Workbook>");
-						Action<Form> answer = null;
-						answer = d =>
+						Support.OnDialog = d =>
 						{
 							if (!(d is MovimentiBlockImportForm))
 								Support.FileDialog(d, xml, "Open");
-							else if (F<Label>(d, "importCountLb").Text != "1")
-								d.BeginInvoke(answer, d);
 							else
-								Support.Call(d, "btImport_Click");
+								Support.When(d, () => F<Label>(d, "importCountLb").Text == "1", () => Support.Call(d, "btImport_Click"),
+									() => "movements read " + F<Label>(d, "importCountLb").Text);
 						};
-						Support.OnDialog = answer;
 						Support.Call(sc, "btImportFile_Click");
 						Assert.Equal(12m, ((D_MOVIMENTI)D_MOVIMENTIMapper.getInstance().selectAll().Single()).Movimporto);
 
