@@ -20,6 +20,8 @@ OVERRIDES = {
 	"ActivationFormEx.tbPrivacy.Text": dict(text="Il testo del contratto di licenza non \u00e8 incluso in questa copia del programma."),
 }
 MIN_IMAGES = 6  # every image list gets at least this many (dialog buttons use indexes 0-5)
+FACE, EDGE = (225, 225, 225), (150, 150, 150)  # a button's placeholder: a plain grey face with a darker edge
+FORM_FILL = (240, 240, 240)  # a form's placeholder background ($this.BackgroundImage): a plain face
 PLACEHOLDER_TEXT = "(testo non incluso in questa copia: {key})"
 
 RM_ASSIGN = re.compile(r'(\w+)\s*=\s*new\s+[\w.]*ResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)\s*\)')
@@ -71,6 +73,16 @@ def scan(paths):
 			uses.setdefault(cls, {}).setdefault(key, kind_of(cm.group(1) if cm else None, method))
 	return texts, classes, uses, bases
 
+def buttons(texts):
+	# The image buttons of the code (and controls named bt*/ib*), and the image lists they show pictures from.
+	ctls, lists = set(), set()
+	for t in texts.values():
+		ctls.update(re.findall(r'(\w+)\s*=\s*new\s+(?:[\w.]*\.)?ImageButton\s*\(', t))
+	is_button = lambda c: c in ctls or re.match(r"(bt|ib)", c)
+	for t in texts.values():
+		lists.update(l for c, l in re.findall(r'(\w+)\.ImageList\s*=\s*(?:this\.)?(\w+)\s*;', t) if is_button(c))
+	return is_button, lists
+
 def with_bases(cls, classes, bases):
 	# The class's own files first, then its base classes' (a size set only in the base applies too).
 	files, seen = [], set()
@@ -113,16 +125,22 @@ def image_count(texts, files, key):
 	return n
 
 # ---- binary formats ----
+def face(w, h, fill, frame, pixel):
+	# Rows of w x h pixels (pixel(colour) gives one): fill, within a one-pixel frame when frame is given.
+	row = pixel(fill) * w
+	if not frame:
+		return [row] * h
+	edge = pixel(frame) * w
+	return [edge] + [pixel(frame) + pixel(fill) * (w - 2) + pixel(frame)] * (h - 2) + [edge] if w > 2 and h > 2 else [edge] * h
+
 def png(w, h, fill=None, frame=None):
-	row = (b"\0" + bytes(fill) * w) if fill else (b"\0" + b"\0\0\0\0" * w)
-	rows = [row] * h
-	if frame:  # a plain grey button face with a darker edge, so that image-only buttons can be seen
-		edge = b"\0" + bytes(frame) * w
-		rows = [edge] + [b"\0" + bytes(frame) + bytes(fill) * (w - 2) + bytes(frame)] * (h - 2) + [edge] if w > 2 and h > 2 else [edge] * h
-	raw = zlib.compress(b"".join(rows), 9)
+	# Always 32-bit RGBA: under Mono, libgdiplus draws nothing when a 24-bit picture covers a double-buffered
+	# control one to one (every image button whose picture has the button's size); with alpha it draws.
+	rows = face(w, h, fill, frame, lambda c: bytes(c) + b"\xff") if fill else [b"\0\0\0\0" * w] * h
+	raw = zlib.compress(b"".join(b"\0" + r for r in rows), 9)
 	def chunk(tag, data):
 		return struct.pack(">I", len(data)) + tag + data + struct.pack(">I", zlib.crc32(tag + data) & 0xffffffff)
-	ihdr = struct.pack(">IIBBBBB", w, h, 8, 2 if fill else 6, 0, 0, 0)
+	ihdr = struct.pack(">IIBBBBB", w, h, 8, 6, 0, 0, 0)
 	return b"\x89PNG\r\n\x1a\n" + chunk(b"IHDR", ihdr) + chunk(b"IDAT", raw) + chunk(b"IEND", b"")
 
 def ico(size=16):
@@ -148,11 +166,14 @@ def rle(data):
 		i = j
 	return bytes(out)
 
-def imagelist_stream(n, cx, cy):
+def imagelist_stream(n, cx, cy, button=False):
+	# The images of a list that buttons show are button faces (mask all clear: opaque), the others transparent.
 	cols, rows = 4, (n + 3) // 4
 	w, h = cols * cx, rows * cy
-	img = bmp(w, h, 24, b"\0" * (((w * 3 + 3) // 4) * 4 * h))
-	mask = bmp(w, h, 1, b"\xff" * (((w + 31) // 32) * 4 * h), b"\0\0\0\0\xff\xff\xff\0")  # all set: transparent
+	pad = b"\0" * (-w * 3 % 4)
+	cells = face(cx, cy, FACE, EDGE, lambda c: bytes(reversed(c))) if button else [b"\0\0\0" * cx] * cy
+	img = bmp(w, h, 24, b"".join(cells[y % cy] * cols + pad for y in range(h)))
+	mask = bmp(w, h, 1, (b"\0" if button else b"\xff") * (((w + 31) // 32) * 4 * h), b"\0\0\0\0\xff\xff\xff\0")  # set: transparent
 	head = struct.pack("<HHHHHHHIH4h", 0x4C49, 0x101, n, n, 4, cx, cy, 0xFFFFFFFF, 0x19, -1, -1, -1, -1)
 	data = b"MSFt" + rle(head + img + mask)
 	# BinaryFormatter stream of an ImageListStreamer whose "Data" member is that byte array.
@@ -183,7 +204,7 @@ def b64(data):
 def esc(s):
 	return s.replace("&", "&amp;").replace("<", "&lt;").replace(">", "&gt;").replace('"', "&quot;")
 
-def resx(cls, keys, texts, files):
+def resx(cls, keys, texts, files, is_button, button_lists):
 	out = [HEAD]
 	for key in sorted(keys):
 		kind, o = keys[key], OVERRIDES.get(cls + "." + key, {})
@@ -193,15 +214,23 @@ def resx(cls, keys, texts, files):
 			continue
 		if kind == "image":
 			w, h = o.get("size") or find_size(texts, files, key)
-			button = re.match(r"(bt|ib)\w*\.(Background)?Image$", key) and not o
-			data, typ = png(w, h, (225, 225, 225) if button else o.get("fill"), (150, 150, 150) if button else None), "System.Drawing.Bitmap, System.Drawing"
+			ctl, prop = key.rsplit(".", 1)
+			if o:
+				fill, frame = o.get("fill"), None
+			elif prop in ("Image", "BackgroundImage") and is_button(ctl):
+				fill, frame = FACE, EDGE  # so that image-only buttons can be seen
+			elif key == "$this.BackgroundImage":
+				fill, frame = FORM_FILL, None  # a form with a transparent back colour shows black through a clear one
+			else:
+				fill, frame = None, None
+			data, typ = png(w, h, fill, frame), "System.Drawing.Bitmap, System.Drawing"
 		elif kind == "icon":
 			data, typ = ico(), "System.Drawing.Icon, System.Drawing"
 		else:
 			cx, cy = o.get("size") or find_size(texts, files, key)
 			n = o.get("n") or image_count(texts, files, key)
 			out.append('  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64">\n    <value>%s</value>\n  </data>\n'
-				% (esc(key), b64(imagelist_stream(n, cx, cy))))
+				% (esc(key), b64(imagelist_stream(n, cx, cy, key.rsplit(".", 1)[0] in button_lists))))
 			continue
 		out.append('  <data name="%s" type="%s" mimetype="application/x-microsoft.net.object.bytearray.base64">\n    <value>%s</value>\n  </data>\n'
 			% (esc(key), typ, b64(data)))
@@ -256,6 +285,7 @@ def update_csproj(csproj, decided):
 
 def main(paths):
 	texts, classes, uses, bases = scan(paths)
+	is_button, button_lists = buttons(texts)
 	logical = {}
 	for cls in sorted(uses):
 		files = classes.get(cls)
@@ -267,7 +297,7 @@ def main(paths):
 		name = (ns.group(1) + "." if ns else "") + cls + ".resources"
 		target = os.path.join(os.path.dirname(main_file), cls + ".resx")
 		with open(target, "w", encoding="utf-8", newline="\n") as fh:
-			fh.write(resx(cls, uses[cls], texts, with_bases(cls, classes, bases)))
+			fh.write(resx(cls, uses[cls], texts, with_bases(cls, classes, bases), is_button, button_lists))
 		csproj = project_of(target)
 		if csproj:
 			rel = os.path.relpath(target, os.path.dirname(csproj)).replace(os.sep, "/")

@@ -151,8 +151,10 @@ namespace com.pridaro.ciconto.layout
       {
         ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).CheckFlatStyle = System.Windows.Forms.FlatStyle.Flat;
         ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).CheckBackColor = System.Drawing.Color.Transparent;
-        // Touching Handle forces the window to be created before any theme call on it.
-        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
+        // Touching Handle forces the window to be created before any theme call on it. Only for
+        // that call: under Mono a handle made before its parent's waits in a hidden holder window,
+        // and a control hidden then (the movement form's save button) is never seen when shown.
+        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : IntPtr.Zero;
         // From here on the inner control is the one restyled and resized, not the nullable
         // wrapper. ctrPar still refers to the wrapper's parent.
         ctr = ((com.pridaro.ciconto.guicomp.groupingcontrols.NullableContainerControl)ctr).InnerControl;
@@ -160,7 +162,7 @@ namespace com.pridaro.ciconto.layout
 
       if (ctr is DateTimePicker || ctr is Button)
       {
-        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
+        IntPtr h = UXTHEME ? GetWindowTheme(ctr.Handle) : IntPtr.Zero;
         // Passing null for both names resets the visual style on this window, so these controls
         // draw in the classic look that fits the flat theme.
         if (UXTHEME) SetWindowTheme(ctr.Handle, null, null);

@@ -174,15 +174,17 @@ namespace com.pridaro.ciconto.layout {
             if (ctr is NullableContainerControl) {
                 ((NullableContainerControl) ctr).CheckFlatStyle = FlatStyle.Standard;
                 ((NullableContainerControl) ctr).CheckBackColor= Color.Transparent;
-                IntPtr themehandle = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
+                IntPtr themehandle = UXTHEME ? GetWindowTheme(ctr.Handle) : IntPtr.Zero;
                 // From here on ctr is the inner control, so the styling and the final move and
                 // resize apply to it, not to the nullable wrapper around it.
                 ctr = ((NullableContainerControl)ctr).InnerControl;
 
             }
             // Reading ctr.Handle creates the window handle if it does not exist yet;
-            // SetWindowTheme below needs a real handle.
-            IntPtr handle = UXTHEME ? GetWindowTheme(ctr.Handle) : ctr.Handle;
+            // SetWindowTheme below needs a real handle. Only for those calls: under Mono a handle
+            // made before its parent's waits in a hidden holder window, and a control hidden then
+            // is never seen when shown.
+            IntPtr handle = UXTHEME ? GetWindowTheme(ctr.Handle) : IntPtr.Zero;
             // Passing empty strings for both theme names turns off visual styles for the picker,
             // so the colours and borders set here are drawn instead of the system theme.
             if (UXTHEME && ctr is DateTimePicker) SetWindowTheme(ctr.Handle, "", "");
