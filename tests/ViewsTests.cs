@@ -121,7 +121,7 @@ namespace Tests
 							if (!(d is MovimentiBlockImportForm))
 								Support.FileDialog(d, xml, "Open");
 							else
-								Support.When(d, () => F<Label>(d, "importCountLb").Text == "1", () => Support.Call(d, "btImport_Click"),
+								Support.When(d, () => F<Label>(d, "importCountLb").Text == "1", () => { Assert.Equal(255, d.BackColor.A); Support.Call(d, "btImport_Click"); },
 									() => "movements read " + F<Label>(d, "importCountLb").Text);
 						};
 						Support.Call(sc, "btImportFile_Click");

@@ -64,7 +64,8 @@ namespace com.pridaro.ciconto.layout
     /// </summary>
     void ITheme.SetupFormApparence(Form form, bool recursive, bool noBkg)
     {
-      form.BackColor = noBkg ? Color.Transparent : LAYOUTCOMPONENT_BACKCOLOR;
+      // A form with no picture stays plain: with nothing behind a window, a transparent one shows nothing.
+      form.BackColor = !noBkg ? LAYOUTCOMPONENT_BACKCOLOR : form.BackgroundImage != null ? Color.Transparent : SystemColors.Control;
       if (recursive)
       { foreach (Control c in form.Controls) SetupControlApparence(c, noBkg); }
     }

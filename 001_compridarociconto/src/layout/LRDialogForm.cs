@@ -210,7 +210,7 @@ namespace com.pridaro.ciconto.layout
 				case MessageBoxType.Error_NoFlash: return new string[] { "Errore", "Il lettore Flash non è installato." };
 				case MessageBoxType.InterfaceNotification_ExchangeOlder: return new string[] { "Cambio", "Il rapporto di cambio usato non è aggiornato." };
 				case MessageBoxType.Database_CreationError: return new string[] { "Errore", "Non è stato possibile creare l'archivio." };
-				case MessageBoxType.EmergencyAccess_1: return new string[] { "Accesso di emergenza", "Chiave dell'archivio non valida." };
+				case MessageBoxType.EmergencyAccess_1: return new string[] { "Accesso di emergenza", "Accesso consentito in modalità di emergenza: si aprono i componenti del nucleo familiare e le loro password, per poterle impostare di nuovo." };
 				case MessageBoxType.UnhandledException: return new string[] { "Errore", "Si è verificato un errore imprevisto." };
 				case MessageBoxType.Backup_SaveBeforeLoad: return new string[] { "Copia di sicurezza", "Vuoi salvare i dati attuali prima di caricare la copia?" };
 				case MessageBoxType.Backup_ConfirmLoad: return new string[] { "Copia di sicurezza", "I dati attuali saranno sostituiti dalla copia." };

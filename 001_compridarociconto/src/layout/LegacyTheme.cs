@@ -90,9 +90,9 @@ namespace com.pridaro.ciconto.layout {
 		}
 
 		void ITheme.SetupFormApparence(Form form, bool recursive, bool noBkg) {
-			// noBkg makes the form transparent so whatever is behind it shows through; children
-			// get the same flag when recursive is true.
-			form.BackColor = noBkg ? Color.Transparent : LAYOUTCOMPONENT_BACKCOLOR;
+			// noBkg makes the form transparent so its picture shows through; a form with no picture
+			// stays plain, as nothing is behind a window. Children get the same flag when recursive is true.
+			form.BackColor = !noBkg ? LAYOUTCOMPONENT_BACKCOLOR : form.BackgroundImage != null ? Color.Transparent : SystemColors.Control;
 			if (recursive) {
 				foreach (Control ctr in form.Controls) {
                     SetupControlApparence(ctr, noBkg);
