@@ -602,17 +602,20 @@ namespace com.pridaro.ciconto
 						LRDialogForm.Show(MessageBoxType.WebService_GenericError);
 						cambio = 0;
 						data_cambio = DateTime.MinValue;
-						break;
+						this.Logout();
+						return false;
 					case PridaRoWebServiceError.UNKNOWN_CURRENCY:
 						LRDialogForm.Show(MessageBoxType.WebService_UnknownCurrency);
 						cambio = 0;
 						data_cambio = DateTime.MinValue;
-						break;
+						this.Logout();
+						return false;
 					case PridaRoWebServiceError.EXCHANGE_TOO_OLD:
 						LRDialogForm.Show(MessageBoxType.WebService_ExchangeTooOld);
 						cambio = 0;
 						data_cambio = DateTime.MinValue;
-						break;
+						this.Logout();
+						return false;
 				}
 			}
 			catch(Exception exc)
