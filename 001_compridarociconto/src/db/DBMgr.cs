@@ -199,9 +199,8 @@ namespace com.pridaro.ciconto.db {
             // The key is the exact SQL string. Texts that differ only in spacing or case are
             // cached separately.
             if (!cachePerPreparedSqlCommandCache.ContainsKey(commandText)) {
-                // The command takes the transaction that is current now. A cached command keeps
-                // that transaction even after it ends, since the cache is cleared only with the
-                // connection.
+                // The command takes the transaction that is current now. Each time it is returned
+                // below, it is moved to the transaction current at that moment.
                 SQLiteCommand command = DBMgr.haveCommand();
                 command.CommandText = commandText;
 
@@ -233,7 +232,9 @@ namespace com.pridaro.ciconto.db {
             // Moves the text to the front, marking it as the most recently used.
             cacheListPerPreparedSqlCommandCache.Insert(0, commandText);
 
-            return (SQLiteCommand)cachePerPreparedSqlCommandCache[commandText];
+            SQLiteCommand cachedCommand = (SQLiteCommand)cachePerPreparedSqlCommandCache[commandText];
+            cachedCommand.Transaction = transaction;
+            return cachedCommand;
         }
 
         /*
@@ -277,6 +278,7 @@ namespace com.pridaro.ciconto.db {
                 return false;
             
             // chiudo qualsiasi connessione al db
+            clearConnection();
             if (connection != null) {
                 if (connection.State != ConnectionState.Closed) {
                     connection.Close();
@@ -303,6 +305,7 @@ namespace com.pridaro.ciconto.db {
             
             // All of the schema creation and data copying happens in one transaction, so a failed
             // commit leaves no half-built content in it.
+            try {
             DBMgr.transaction = DBMgr.connection.BeginTransaction();
 
             SQLiteCommand command = DBMgr.connection.CreateCommand();
@@ -2896,6 +2899,13 @@ namespace com.pridaro.ciconto.db {
 
             command.CommandText = "INSERT INTO main.T_SALDI SELECT * FROM pridaro.T_SALDI;";
             command.ExecuteNonQuery();
+            }
+            catch (Exception) {
+                // Any failing statement rolls back the transaction and closes the connection,
+                // which also releases the attached reference copy.
+                clearConnection();
+                throw;
+            }
             
             // The result of the commit becomes the method's return value. If the commit failed, it
             // was already rolled back and the method returns false.
@@ -3028,9 +3038,14 @@ namespace com.pridaro.ciconto.db {
             commitTransaction();
 
             // chiusura della connessione
+            foreach (DictionaryEntry entry in cachePerPreparedSqlCommandCache) {
+                ((SQLiteCommand)entry.Value).Dispose();
+            }
+            cachePerPreparedSqlCommandCache.Clear();
+            cacheListPerPreparedSqlCommandCache.Clear();
             if (connection.State != ConnectionState.Closed) {
-                // The connection is closed without clearConnection, so cached commands are not
-                // disposed and ConnectionCleared is not raised.
+                // The connection is closed without clearConnection, so ConnectionCleared is not
+                // raised.
                 connection.Close();
             }
             connection.Dispose();
