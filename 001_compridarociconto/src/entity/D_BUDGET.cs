@@ -167,10 +167,10 @@ namespace com.pridaro.ciconto.entity
                 }
                 else if (VirtualLevel == VIRTUAL_LEVEL.DIREZIONESOLDI && ReferenceEntity is F_DIREZIONESOLDI)
                 {
-                    // When the group is not yet saved, items are read from the classification
-                    // named "Uno a uno", not from Budgetriclassificazione as the group list does.
+                    // When the group is not yet saved, items are read from Budgetriclassificazione,
+                    // as the group list does.
                     if (!isGroupOnDb())
-                        voci_list = mapper.F_VOCEMapper.getInstance().selectByDirezioneInRiclassificazione("Uno a uno", (F_DIREZIONESOLDI)ReferenceEntity, true);
+                        voci_list = mapper.F_VOCEMapper.getInstance().selectByDirezioneInRiclassificazione(Budgetriclassificazione, (F_DIREZIONESOLDI)ReferenceEntity, true);
                     else
                         voci_list = mapper.F_VOCEMapper.getInstance().selectByDirezioneInBudget(this, (F_DIREZIONESOLDI)ReferenceEntity, false);
                 }
