@@ -443,7 +443,9 @@ namespace com.pridaro.ciconto.entity
 					// The image is decoded from the stream inside the using block; each call
 					// decrypts the file again and returns a new Image, which the caller then owns.
 					using (System.IO.Stream ms = EncDec.DecryptStreamFromFile(ImageFilePath, Context.getContext().DbPassphrase)) {
-						immage = System.Drawing.Image.FromStream(ms);
+						using (System.Drawing.Image decoded = System.Drawing.Image.FromStream(ms)) {
+							immage = new Bitmap(decoded);
+						}
 					}
 				} catch (Exception ex) {
 					if (Context.LOG_MODE) ErrorLog.NotedErrorRoutine("Movimenti.Image", ex);
