@@ -350,7 +350,7 @@ namespace com.pridaro.ciconto.entity {
 		//Get column db value
 		virtual public object getColumnDbValue(int idx) {
 			if(!loadedFromDb[idx])
-				getColumnValue(idx);
+				return getColumnValue(idx);
 
 			return undoValues[idx];
 		}
@@ -401,11 +401,11 @@ namespace com.pridaro.ciconto.entity {
 		//Formatta i valori di tipo int, SqlInt64, decimal e SqlDecimal secondo il formato standard.
 		public static string IntToValuta(int val) {			
 			//Creo un formato per i numeri, setto il separatore delle migliaia
-			NumberFormatInfo nfi = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo nfi = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			nfi.NumberDecimalSeparator = ",";
 			nfi.NumberGroupSeparator = ".";
 
-			return val.ToString("#,###.##",  Application.CurrentCulture.NumberFormat);
+			return val.ToString("#,###.##",  nfi);
 		}
 
 		public static string SqlInt64ToValuta(SqlInt64 val, string nullString) {
@@ -418,12 +418,12 @@ namespace com.pridaro.ciconto.entity {
 
 		public static string DecimalToValuta(decimal val) {			
 			//Creo un formato per i numeri, setto il separatore delle migliaia
-			NumberFormatInfo nfi = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo nfi = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			nfi.NumberDecimalSeparator = ",";
 			nfi.NumberGroupSeparator = ".";
 
 			// Example: 1234.5m gives "1.234,5"; decimals beyond two are rounded.
-			return val.ToString("#,###.##",  Application.CurrentCulture.NumberFormat);
+			return val.ToString("#,###.##",  nfi);
 		}
 
 		public static string SqlDecimalToValuta(SqlDecimal val,string nullString) {
