@@ -563,11 +563,11 @@ namespace com.pridaro.ciconto.entity
 		{
 			// Only the plain string columns are required, and the first missing one is returned,
 			// in the order NOME, TIPOLOGIA, TAB_REF, CHI. The Sql* columns may hold Null. The
-			// fields are read directly, so no lazy load happens here.
-			if (nome == null) { return NOME; }
-			if (tipologia == null) { return TIPOLOGIA; }
-			if (tab_ref == null) { return TAB_REF; }
-			if (chi == null) { return CHI; }
+			// columns are read through the properties, so an unloaded stored column is loaded first.
+			if (Nome == null) { return NOME; }
+			if (Tipologia == null) { return TIPOLOGIA; }
+			if (Tab_ref == null) { return TAB_REF; }
+			if (Chi == null) { return CHI; }
 
 			return -1;
 		}//validate
