@@ -43,7 +43,7 @@ namespace com.pridaro.ciconto.entity
 			PublicProperties.Add(new EntityProperty("Numero","Generali","Numero", 4,0.18,EntityPropertyType.NUMBER));
 			// The monthly limit is shown through a computed property named as a string. Renaming
 			// that property means changing this string too.
-			PublicProperties.Add(new EntityProperty("Lim.Mese","Generali","Limite Mensile di Spesa", "LimiteMMForRow",0.1,EntityPropertyType.CURRENCY));
+			PublicProperties.Add(new EntityProperty("Lim.Mese","Generali","Limite Mensile di Spesa", "LimitemmForRow",0.1,EntityPropertyType.CURRENCY));
 			PublicProperties.Add(new EntityProperty("Avviso spesa","Generali","Avviso di Spesa", 32,0.12,EntityPropertyType.CHECK));
 			PublicProperties.Add(new EntityProperty("Ord.","Generali","Ordinamento Prioritario", 71,0.05,EntityPropertyType.ORD));
 			}
