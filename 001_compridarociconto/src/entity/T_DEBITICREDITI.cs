@@ -141,7 +141,7 @@ namespace com.pridaro.ciconto.entity
                 set {
                     // Both balance caches depend on the initial amount, so they are cleared only
                     // when the value actually changes.
-                    if(base.Importoini != value)
+                    if(!base.Importoini.Equals(value))
                     {
                         ClearSaldoCaches();
                     }
