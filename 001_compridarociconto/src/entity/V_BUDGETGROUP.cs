@@ -174,17 +174,17 @@ namespace com.pridaro.ciconto.entity
         
         /// <summary>
         /// Returns the index of the first required column that is null, or -1 when all are set. The
-        /// year is a long and is never checked. Raw fields are read, so columns not yet loaded
-        /// count as null.
+        /// year is a long and is never checked. Values are read through the properties, so
+        /// columns not yet loaded are fetched first.
         /// </summary>
         public override int validate()
 		{
 			
-			if (this.budgettipo == null)
+			if (this.Budgettipo == null)
 				return BUDGETTIPO;
-			if (this.budgetriclassificazione == null)
+			if (this.Budgetriclassificazione == null)
 				return BUDGETRICLASSIFICAZIONE;
-			if (this.budgetdescrizione == null)
+			if (this.Budgetdescrizione == null)
 				return BUDGETDESCRIZIONE;
         	return -1;
 		}
