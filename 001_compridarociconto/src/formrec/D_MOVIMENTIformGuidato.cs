@@ -240,6 +240,7 @@ namespace com.pridaro.ciconto.formrec
 							}
 							i--;
 						}
+						return false;
 					}
 					else
 						return false;
@@ -309,10 +310,10 @@ namespace com.pridaro.ciconto.formrec
 						if(target_entity!=null)
 							return target_entity.DisplayName();
 						else
-							return val_obiettivo.ToString();
+							return Convert.ToString(val_obiettivo);
 					}
 					else{
-						return val_obiettivo.ToString();
+						return Convert.ToString(val_obiettivo);
 					}
 				}
 			}
