@@ -587,7 +587,7 @@ namespace com.pridaro.ciconto.formrec
             bool hadEmptyFieldsBefore = _fieldidxChangedByTab[tabIdx].Count > 0;
             // "Empty" here means the field still holds its default or suggested value, so a
             // filled-in suggestion counts as not yet entered.
-            bool currentSenderIsEmpty = ! sender.IsSetToDefaultOrSuggestedValue();
+            bool currentSenderIsEmpty = sender.IsSetToDefaultOrSuggestedValue();
             if (_fieldidxChangedByTab[tabIdx].Contains(sender.FieldIndex))
             {
                 if (!currentSenderIsEmpty)
@@ -617,8 +617,8 @@ namespace com.pridaro.ciconto.formrec
             }
         }
         /// <summary>
-        /// Clears every tab's set and its mark. It assumes _fieldidxChangedByTab has no more
-        /// entries than tabControl has pages, because the indexer here has no bounds check.
+        /// Clears every tab's set and its mark; as above, a tab index beyond the pages that exist
+        /// has no mark to clear.
         /// </summary>
         private void Tab_FieldValueChanged_Cleanup()
         {
@@ -627,7 +627,8 @@ namespace com.pridaro.ciconto.formrec
                 if (_fieldidxChangedByTab[i].Count > 0)
                 {
                     _fieldidxChangedByTab[i].Clear();
-                    tabControl.TabPages[i].ImageIndex = -1;
+                    if (tabControl.TabPages.Count > i)
+                        tabControl.TabPages[i].ImageIndex = -1;
                 }
             }
         }
