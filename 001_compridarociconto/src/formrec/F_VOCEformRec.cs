@@ -189,9 +189,9 @@ namespace com.pridaro.ciconto.formrec
 			// Aggiorna formRec campi pagamento
 			UpdateFieldsForPagamento((F_PAGAMENTO)tipoPagamento.SelectedItem);
 			
-			// This reads CurrentRecord without the null check used above, so it expects a current
-			// record whenever this runs.
-			gruppo.Text = ((F_VOCE)_mapper.CurrentRecord).Gruppo.Gruppo;
+			// The group is shown only when there is a current record, as checked above.
+			if (_mapper.CurrentRecord != null)
+				gruppo.Text = ((F_VOCE)_mapper.CurrentRecord).Gruppo.Gruppo;
 		}
 		
 		protected override void updateDataFromField()
