@@ -1080,7 +1080,7 @@ namespace com.pridaro.ciconto.formrec
                     {
                         // Multi-level boxes fall back to Italy for the nation table and to the
                         // column's null value for the municipality table. Any other table falls
-                        // back to the first item, passed whole to createValue.
+                        // back to the first item's code.
                         if (this.ColumnDef.IsForeignKey && F_NAZIONEMapper.getInstance().Equals(this.ColumnDef.ForeignTableMapper))
                         {
                             if (use_system_default)
@@ -1094,7 +1094,7 @@ namespace com.pridaro.ciconto.formrec
                         else if (use_system_default)
                         {
                             if (((RelMultiLevelBox)ValueControl).Items.Count > 0)
-                                val = this.ColumnDef.createValue(((RelMultiLevelBox)ValueControl).Items[0]);
+                                val = this.ColumnDef.createValue(((Entity)((RelMultiLevelBox)ValueControl).Items[0]).getColumnDbValue(((RelMultiLevelBox)ValueControl).DbCodeIdx));
                             else
                                 val = this._nullvalue;
                         }
@@ -1156,7 +1156,7 @@ namespace com.pridaro.ciconto.formrec
             object val_ds = GetDefaultOrSuggestedValue(null);
             object val_ctrl = GetValue();
 
-            if ((val_ds != null || val_ctrl != null) && !val_ds.Equals(val_ctrl))
+            if ((val_ds != null || val_ctrl != null) && !object.Equals(val_ds, val_ctrl))
                 return false;
 
             return ((val_ds == null && val_ctrl == null) || (val_ds.Equals(val_ctrl)));
