@@ -416,7 +416,11 @@ namespace com.pridaro.ciconto.formrec
             if (image != null)
             {
                 image = ImagePicker.ResizeImage(image, this.immagine.Size);
-                this._mapper.moveTo(this._ent, false);
+                if ((this._ent == null) || (this._mapper.moveTo(this._ent, false) == GuiMapper.NOT_FOUND))
+                {
+                    this.ThisRecordNotFound();
+                    return;
+                }
                 if (this.caricaImmagine(image))
                 {
                     this._ent.Image = image;
