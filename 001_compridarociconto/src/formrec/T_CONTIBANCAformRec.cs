@@ -183,12 +183,13 @@ namespace com.pridaro.ciconto.formrec
         protected void UpdateIban1(string ibanTmp)
         {
             // The padding lets the fixed Substring calls work on empty or short values. Characters
-            // past position 27 are dropped. Trim turns all-blank groups back into empty boxes.
+            // past position 27 are dropped. Trim turns all-blank groups back into empty boxes; the
+            // groups that hold the CIN, ABI and CAB keep their blanks, so each part stays at its offset.
             ibanTmp = ibanTmp.PadRight(27);
             this.iban1.Text = ibanTmp.Substring(0, 4).Trim();
-            this.iban2.Text = ibanTmp.Substring(4, 4).Trim();
-            this.iban3.Text = ibanTmp.Substring(8, 4).Trim();
-            this.iban4.Text = ibanTmp.Substring(12, 4).Trim();
+            this.iban2.Text = ibanTmp.Substring(4, 4).TrimStart();
+            this.iban3.Text = (ibanTmp.Substring(8, 4).Trim().Length == 0) ? "" : ibanTmp.Substring(8, 4);
+            this.iban4.Text = (ibanTmp.Substring(12, 4).Trim().Length == 0) ? "" : ibanTmp.Substring(12, 4);
             this.iban5.Text = ibanTmp.Substring(16, 4).Trim();
             this.iban6.Text = ibanTmp.Substring(20, 4).Trim();
             // The last group holds three characters: 6 groups of 4 plus 3 gives 27.
@@ -228,9 +229,9 @@ namespace com.pridaro.ciconto.formrec
                 ibanTmp = (ibanTmp + "".PadLeft(2)) + this.iban1.Text.Trim().PadLeft(2, '0');
             }
             // Empty, or three to four characters: the group is space-padded to width 4.
-            if ((this.iban2.Text.Trim().Length >= 3) || (this.iban2.Text.Trim().Length == 0))
+            if ((this.iban2.Text.TrimStart().Length >= 3) || (this.iban2.Text.Trim().Length == 0))
             {
-                ibanTmp = ibanTmp + this.iban2.Text.Trim().PadLeft(4);
+                ibanTmp = ibanTmp + this.iban2.Text.TrimStart().PadLeft(4);
             }
             else
             {
@@ -246,7 +247,7 @@ namespace com.pridaro.ciconto.formrec
             {
                 // A non-empty middle group is zero-padded, e.g. "12" -> "0012". An empty one stays
                 // as four spaces.
-                ibanTmp = ibanTmp + this.iban3.Text.Trim().PadLeft(4, '0');
+                ibanTmp = ibanTmp + this.iban3.Text.PadLeft(4, '0');
             }
             if (this.iban4.Text.Trim().Length == 0)
             {
@@ -254,7 +255,7 @@ namespace com.pridaro.ciconto.formrec
             }
             else
             {
-                ibanTmp = ibanTmp + this.iban4.Text.Trim().PadLeft(4, '0');
+                ibanTmp = ibanTmp + this.iban4.Text.PadLeft(4, '0');
             }
             if (this.iban5.Text.Trim().Length == 0)
             {
