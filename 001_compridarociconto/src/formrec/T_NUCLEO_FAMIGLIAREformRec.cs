@@ -253,10 +253,12 @@ namespace com.pridaro.ciconto.formrec
 			}
 
 			// Rimedio per #137 senza dover leggere dal DB: memorizzare il nome corrente.
-			string nomeNucleoFamiliare = ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Nucleofamigliarec;
+			string nomeNucleoFamiliare = _mapper.CurrentRecord != null
+				? ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Nucleofamigliarec : null;
 			// Name and flag are read before the base delete, because the current record is not
 			// used again afterwards.
-			bool eraAbilitato = ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Flagusa;
+			bool eraAbilitato = _mapper.CurrentRecord != null
+				&& ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Flagusa;
 
 			// Continua con la cancellazione
 			bool cancellato = base.deleteRecord(confirmed);
