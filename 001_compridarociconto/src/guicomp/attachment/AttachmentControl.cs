@@ -105,14 +105,21 @@ namespace com.pridaro.ciconto.guicomp.attachment
 			{
 				new_destination_path += "_"+split_filename_old[i];
 			}
+			if(split_filename_old.Length == 1)
+			{
+				new_destination_path += fiold.Extension;
+			}
 			// A file that already has the target name is deleted first, because FileInfo.MoveTo
 			// throws when the destination exists.
 			FileInfo old_copy_to_overwrite = new FileInfo(new_destination_path);
-			if(old_copy_to_overwrite.Exists)
+			if(string.Compare(old_copy_to_overwrite.FullName, fiold.FullName, true) != 0)
 			{
-				old_copy_to_overwrite.Delete();
+				if(old_copy_to_overwrite.Exists)
+				{
+					old_copy_to_overwrite.Delete();
+				}
+				fiold.MoveTo(new_destination_path);
 			}
-			fiold.MoveTo(new_destination_path);
 			// The record id and stored path change only after the move succeeds; an exception
 			// above leaves both as they were.
 			this.CurrentRecordID = new_id;
