@@ -119,7 +119,7 @@ namespace com.pridaro.ciconto.guicomp.calculator
                 {
                     try
                     {
-                        this.val = decimal.Parse(this.Text, GetNumberFormatInfo(false));
+                        this.val = decimal.Parse(this.Text, GetNumberFormatInfo(true));
                     }
                     catch (Exception ex)
                     {
@@ -211,7 +211,8 @@ namespace com.pridaro.ciconto.guicomp.calculator
                     parsed = false;
                     if (com.pridaro.ciconto.layout.LRDialogForm.Show(com.pridaro.ciconto.layout.MessageBoxType.Control_WrongFormat_Reset) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        this.Value = this.Value;
+                        this.Editing = false;
+                        this.Value = this.val;
                         e.Cancel = false;
                     }
                     else
@@ -224,7 +225,7 @@ namespace com.pridaro.ciconto.guicomp.calculator
                 {
                     // Editing is cleared before Value is assigned so the setter formats the text
                     // with group separators.
-                    if (this.CheckValue(this.Value, newValue))
+                    if (this.CheckValue(this.val, newValue))
                     {
                         this.Editing = false;
                         this.directTextSet = false;
