@@ -443,9 +443,8 @@ namespace com.pridaro.ciconto.guicomp.cercavoce {
 				else if (levFCV.Count == 1) {
 					try {
 						SelectedVoceHandler sv = new SelectedVoceHandler(SelectVoceOnEvent);
-						// Parses the word itself as the item id. A non-numeric word throws here
-						// and the command returns false.
-						sv.DynamicInvoke(new Object[] { this, F_VOCEMapper.getInstance().find(Int64.Parse(codici[1])), (F_CERCAVOCE)levFCV[0]});
+						// Reports the item taken from the single match.
+						sv.DynamicInvoke(new Object[] { this, ((F_CERCAVOCE)levFCV[0]).Voce, (F_CERCAVOCE)levFCV[0]});
 						if (this.Visible)
 							this.Close();
 						return true;
