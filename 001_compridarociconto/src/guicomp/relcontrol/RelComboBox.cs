@@ -169,9 +169,9 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 			List<Entity> elencoOriginale=SysMapper.getTipologieEntita(tablenameTmp);
 
 			reset(elencoOriginale, SYS_TIPOLOGIEMapper.getInstance());
-			// Shows the whole list without scrolling. ComboBox requires 1 to 100 here, so the list
-			// must hold that many.
-			MaxDropDownItems = elencoOriginale.Count;
+			// Shows the whole list without scrolling. ComboBox requires 1 to 100 here, so the count
+			// is kept within that range.
+			MaxDropDownItems = Math.Max(1, Math.Min(100, elencoOriginale.Count));
 		}
 		#endregion
 
