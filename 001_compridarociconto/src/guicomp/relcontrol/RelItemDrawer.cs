@@ -135,11 +135,9 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 
 		protected void DrawNumber(ref Graphics g, object val,Brush textBrush, RectangleF layoutRect, string chosen_format)
 		{
-			// The culture's own NumberFormatInfo is written to here, so the comma decimal and dot
-			// group separators also reach any other code formatting with the current culture; on a
-			// read-only culture these two assignments throw and the cell is left blank by the
-			// catch in DrowColumn.
-			System.Globalization.NumberFormatInfo formato= Application.CurrentCulture.NumberFormat;
+			// A copy of the culture's NumberFormatInfo gets the comma decimal and dot group
+			// separators, so other code formatting with the current culture is left as it was.
+			System.Globalization.NumberFormatInfo formato= (System.Globalization.NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			formato.NumberDecimalSeparator= ",";
 			formato.NumberGroupSeparator= ".";
 			if (val is SqlDecimal)
