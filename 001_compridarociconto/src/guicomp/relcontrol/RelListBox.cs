@@ -461,9 +461,9 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 										case EntityPropertyType.DATETIME:
 											if(property_val is DateTime)
 											{
-												// hh is the 12-hour clock with no AM/PM marker, so
-												// 14:05 prints as 02:05.
-												DrawString(e.Graphics, ((DateTime)property_val).ToString("dd/MM/yyyy hh:mm"),
+												// HH is the 24-hour clock, so
+												// 14:05 prints as 14:05.
+												DrawString(e.Graphics, ((DateTime)property_val).ToString("dd/MM/yyyy HH:mm"),
 												         textBrush,
 												         new RectangleF(e.Bounds.X + posx, e.Bounds.Y,
 												         columnWidths[j], e.Bounds.Height),
