@@ -25,11 +25,13 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 			InitializeComponent();
 		}
 		/// <summary>
-		/// This path skips InitializeComponent, so textBox and the other child controls stay null
-		/// and Value, OnEnter and Select would throw.
+		/// Builds the child controls, then restores the given levels, which InitializeComponent
+		/// resets.
 		/// </summary>
 		public RelMultiLevelBox(int[] levels) : base(levels)
 		{
+			InitializeComponent();
+			this.Levels = levels;
 		}
 
 		public override com.pridaro.ciconto.entity.Entity Value {
