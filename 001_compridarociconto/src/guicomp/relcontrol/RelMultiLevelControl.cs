@@ -132,6 +132,7 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 		{
 			if (_freezed) {
 				this.ContextMenu = new ContextMenu();
+				this.ContextMenu.Popup += new EventHandler(contextMenu_Popup);
 				
 				reset(_mapper, _elencoEntityForFreeze);
 				this.DbCode = _freezed_dbcode;
