@@ -25,12 +25,14 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
             InitializeComponent();
         }
         /// <summary>
-        /// This overload skips InitializeComponent, so pictureBox stays null and Value, BackColor
-        /// and ShowDropDown would throw on it.
+        /// This overload also runs InitializeComponent, then restores the given levels,
+        /// which InitializeComponent would otherwise reset.
         /// </summary>
         public RelMultiLevelPicture(int[] levels)
             : base(levels)
         {
+            InitializeComponent();
+            Levels = levels;
             
         }
 		/// <summary>
