@@ -148,9 +148,9 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
                         break;
                     case BorderStyle.FixedSingle:
                     case BorderStyle.None:
-                        // With flat or no borders the tick box is hidden; Fixed3D only changes its
-                        // style and never makes it visible again.
-                        ckNull.Visible = false;
+                        // With flat or no borders the tick box stays visible and takes a flat
+                        // style.
+                        ckNull.Visible = true;
                         ckNull.FlatStyle = FlatStyle.Flat;
                         break;
                 }
