@@ -548,7 +548,7 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 			{
 				// The change in height goes to the bottom padding, so the image keeps its top
 				// offset.
-				imagePanel.DockPadding.Bottom += currentPanel.Height - value;
+				imagePanel.DockPadding.Bottom += value - currentPanel.Height;
 				currentPanel.Height = value;
 				UpdateHeight();
 			}
