@@ -51,9 +51,8 @@ namespace com.pridaro.ciconto.layout
       {
         case GuidatoHelpType.Short:
           {
-            // Short mode saves only when Modified is set, and assumes an entry was already
-            // current.
-            if (!this.rtbox.ReadOnly && this.rtbox.Modified)
+            // Short mode saves only when Modified is set and an entry is current.
+            if (!this.rtbox.ReadOnly && this.rtbox.Modified && this._menu_entr_cur != null)
             {
               string rtfString = rtbox.Rtf;
               // Line breaks after \par are turned into spaces and all others are removed, so the
