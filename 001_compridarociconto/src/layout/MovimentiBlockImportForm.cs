@@ -779,10 +779,11 @@ namespace com.pridaro.ciconto.layout
 			}
 			catch (Exception ex)
 			{
-				// Failures are only logged, and only in log mode. The dialog stays open with its
+				// Failures are shown to the user, and logged in log mode. The dialog stays open with its
 				// records unchanged.
 				if (Context.LOG_MODE)
 					ErrorLog.NotedErrorRoutine("MovimentiBlockImportForm.btImport_Click", ex);
+				MessageBox.Show(ex.Message);
 			}
 		}
 
