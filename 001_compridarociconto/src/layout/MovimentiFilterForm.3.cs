@@ -179,8 +179,8 @@ namespace com.pridaro.ciconto.layout
             _updating = true;
 
             ckTutti2.Checked = ckTutti1.Checked;
-            importoMin1.Value = importoMin1.Value;
-            importoMax1.Value = importoMax1.Value;
+            importoMin2.Value = importoMin1.Value;
+            importoMax2.Value = importoMax1.Value;
             ckImporto2.Checked = ckImporto1.Checked;
             inizio2.Value = inizio1.Value;
             fine2.Value = fine1.Value;
