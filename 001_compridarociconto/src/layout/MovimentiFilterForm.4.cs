@@ -377,9 +377,9 @@ namespace com.pridaro.ciconto.layout
 		{
 			recalcBt.Visible = false;
 
-			// The separators are set on the culture's NumberFormatInfo object, so the amounts read
+			// The separators are set on a copy of the culture's NumberFormatInfo object, so the amounts read
 			// as 1.234,56 whatever the regional settings are.
-			NumberFormatInfo numberFormat = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo numberFormat = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 		
 			numberFormat.NumberDecimalSeparator = ",";
 			numberFormat.NumberGroupSeparator = ".";
@@ -469,7 +469,7 @@ namespace com.pridaro.ciconto.layout
 		{
 			recalcBt.Visible = false;
 
-			NumberFormatInfo numberFormat = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo numberFormat = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 		
 			numberFormat.NumberDecimalSeparator = ",";
 			numberFormat.NumberGroupSeparator = ".";
