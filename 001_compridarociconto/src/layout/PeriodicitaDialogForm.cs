@@ -63,6 +63,7 @@ namespace com.pridaro.ciconto.layout
 																						"Mesi",
 																						"Anni"});
       this.cbPeriodo.EndUpdate();
+      this.cbPeriodo.SelectedIndex=(int)TipoPeriodo.Week;
     }
     
     #region proprietà pubbliche 
