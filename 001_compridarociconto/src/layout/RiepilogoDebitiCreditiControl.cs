@@ -188,7 +188,7 @@ namespace com.pridaro.ciconto.layout
 		/// <param name="dtOrder">Ordine delle date</param>
 		private static void UpdateLabels(decimal[] valori, Label[] labels, DateOrder dtOrder)
 		{
-			NumberFormatInfo nf = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo nf = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			nf.NumberDecimalSeparator = ",";	//Mi serve comunque un format info modificabile
 			nf.NumberGroupSeparator = ".";		//così faccio più in fretta
 
@@ -875,10 +875,11 @@ namespace com.pridaro.ciconto.layout
 				}
 				catch (Exception _exc)
 				{
-					// Write errors are caught and logged only when LOG_MODE is on; otherwise they
-					// pass silently and the file may be incomplete.
+					// Write errors are caught and logged only when LOG_MODE is on; the user is
+					// always told that the file may be incomplete.
 					if (Context.LOG_MODE)
 						ErrorLog.NotedErrorRoutine("RiepilogoDebitiCreditiCOntrol.ibExcel_Click", _exc);
+					MessageBox.Show(this, _exc.Message, "Esportazione non completata", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 
 				// Reached on both success and caught failure, so the file handle is released
