@@ -445,7 +445,7 @@ namespace com.pridaro.ciconto.layout
                 // after being replaced.
                 if (_guimapper != null) { _guimapper.Changed -= new GuiMapper.GuiMapperChangedEventHandler(Guimapper_Changed); }
                 _guimapper = guimap;
-                _guimapper.Changed += new GuiMapper.GuiMapperChangedEventHandler(Guimapper_Changed);
+                if (_guimapper != null) { _guimapper.Changed += new GuiMapper.GuiMapperChangedEventHandler(Guimapper_Changed); }
             }
         }
 
