@@ -214,6 +214,7 @@ namespace com.pridaro.ciconto.layout
             this.Controls.Add(this.btBackup);
             this.Controls.Add(this.btCheckVersion);
             this.Controls.Add(this.btInviaVoti);
+            this.Controls.Add(this.btForum);
             this.Name = "ServiziControl";
             this.Size = new System.Drawing.Size(652, 472);
             this.ResumeLayout(false);
