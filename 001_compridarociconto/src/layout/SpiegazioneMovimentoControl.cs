@@ -111,7 +111,7 @@ namespace com.pridaro.ciconto.layout
 			}	// non sono relativi a nessun movimento, quindi non li analizzo (creazione struttura dati in batch)
 			else
 			{
-				System.Globalization.NumberFormatInfo ni=System.Windows.Forms.Application.CurrentCulture.NumberFormat;
+				System.Globalization.NumberFormatInfo ni=(System.Globalization.NumberFormatInfo)System.Windows.Forms.Application.CurrentCulture.NumberFormat.Clone();
 				ni.NumberDecimalSeparator=",";
 				ni.NumberGroupSeparator=".";
 				string format="#,##0.00";
