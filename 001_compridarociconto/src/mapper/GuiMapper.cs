@@ -203,8 +203,9 @@ namespace com.pridaro.ciconto.mapper
                 _updating = true;
             
                 _conditions = cond;
-                // If cond is null this line throws after _conditions has already been replaced.
-                _conditions.ConditionsChanged += new MovimentiFilterConditions.ConditionsChangedEventHandler(_conditions_ConditionsChanged);
+                // A null cond clears the conditions and attaches no handler.
+                if (_conditions != null)
+                    _conditions.ConditionsChanged += new MovimentiFilterConditions.ConditionsChangedEventHandler(_conditions_ConditionsChanged);
                 _updating = save;
                 // applico il filtro se la politica è FILTERED
                 if (!_updating && (_populpolicy == EntityPopulPolicy.FILTERED) &&
@@ -543,9 +544,11 @@ namespace com.pridaro.ciconto.mapper
 						if (Current != null)
 						{
 						// The current record is located again by its new position. If the reload
-						// returns different instances, IndexOf gives -1 and CurrentRecord then
-						// yields null.
+						// returns different instances, IndexOf gives -1 and the first record is
+						// selected instead.
 						_recIdx = _recordset.IndexOf(Current);
+						if (_recIdx < 0 && _recordset.Count > 0)
+							_recIdx = 0;
 						}
 
                     OnChanged(ElementsChanged.Reordered, null);
@@ -663,7 +666,7 @@ namespace com.pridaro.ciconto.mapper
 			// bytes, so for a non-nullable column the value is cast to Byte[] directly.
 			if(mpImmagine.defs[idx].nullable == true)
 			{
-				isnull = v == null || (v as INullable).IsNull;
+				isnull = v == null || (v is INullable && ((INullable)v).IsNull);
 			}
 			if(v is SqlBinary)
 			{
@@ -672,7 +675,7 @@ namespace com.pridaro.ciconto.mapper
 					return new Bitmap(new MemoryStream(((SqlBinary)v).Value));
 				}
 			}
-			else
+			else if(isnull == false)
 			{
 				return new Bitmap(new MemoryStream((Byte[])v));
 			}
@@ -784,9 +787,9 @@ namespace com.pridaro.ciconto.mapper
             if (IsEmpty || Demo || isReadOnly || _recIdx < 0) return;
 
             Entity current = _recordset[_recIdx];
-            // Column saves apply only to records not yet on the db; a stored record returns here
-            // without saving.
-            if (current.isOnDb())
+            // Column saves apply only to records already on the db; a record not yet stored
+            // returns here without saving.
+            if (!current.isOnDb())
                 return;
 
             // se neccessario memorizza i valori iniziali
@@ -1453,7 +1456,7 @@ namespace com.pridaro.ciconto.mapper
 							string n2 = "";
 							if (fv2 is SqlString)
 							{
-								if (retValue == false)
+								if (!((SqlString)fv2).IsNull)
 								{
 									n2 = ((SqlString)fv2).Value;
 								}
@@ -1585,10 +1588,10 @@ namespace com.pridaro.ciconto.mapper
             else if (control is AttachmentControl)
             {
 				valueFromControl = (control as AttachmentControl).StoredPath;
-			}
-			else if (control is AttachmentFileControl)
-			{
-				setCurrentRecordValue(idx + 1, (control as AttachmentFileControl).OriginalFullPath, false);
+				if (control is AttachmentFileControl)
+				{
+					setCurrentRecordValue(idx + 1, (control as AttachmentFileControl).OriginalFullPath, false);
+				}
 			}
 
             setCurrentRecordValue(idx, valueFromControl, false);
@@ -1883,11 +1886,16 @@ namespace com.pridaro.ciconto.mapper
                 return null;
             }
 
+            if (this.CurrentRecord == null)
+            {
+                return null;
+            }
+
             bool save = this._updating;
             this._updating = true;
 
-            // With no current record (_recIdx -1) this indexing throws; the null check below it
-            // only covers a failed copy.
+            // The current record was checked above; the null check below only covers a failed
+            // copy.
             Entity src = this._recordset[_recIdx];
 
             Entity toinsert = this.Mapper.copyEntityInstance(src);
