@@ -145,7 +145,7 @@ namespace com.pridaro.ciconto.mapper
 				Mapper.schema = new Hashtable();
 			}
 			// Column layouts are cached per table name in the static schema. Only the first mapper
-			// for a table reads the layout and builds the select list.
+			// for a table reads the layout.
 			if (Mapper.schema.ContainsKey(this.tablename.ToString()))
 			{
 				this.defs = (Mapper.schema[this.tablename.ToString()] as ColumnDef[]);
@@ -154,10 +154,9 @@ namespace com.pridaro.ciconto.mapper
 			{
 				this.setDefs(this.tablename);
 				Mapper.schema.Add(this.tablename.ToString(), this.defs);
-				// standardSelectFields is built only when defs were loaded here. A second instance
-				// for a table that is already cached keeps an empty select list.
-				this.setStandardSelectFields();
 			}
+			// standardSelectFields is built for every instance, from cached or freshly loaded defs.
+			this.setStandardSelectFields();
 		}
 		protected virtual void setStandardSelectFields()
 		{
@@ -618,7 +617,7 @@ namespace com.pridaro.ciconto.mapper
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 			// The text must use the parameters named by INIZIO_PARAMETERNAME and
 			// FINE_PARAMETERNAME, which are bound to the start and end dates.
-			SQLiteCommand sQLiteCommand = DBMgr.PreparedSqlCommandCache("select " + this.getColumnListForSelect() + " from " + this.tablename + " " + join_cond + " " + where_cond + " " + ord_cond, new SQLiteParameter[]
+			SQLiteCommand sQLiteCommand = DBMgr.PreparedSqlCommandCache("select " + this.getColumnListForSelect() + " from " + this.dbtablename + " " + join_cond + " " + where_cond + " " + ord_cond, new SQLiteParameter[]
 			{
 				new SQLiteParameter(MovimentiFilterConditions.INIZIO_PARAMETERNAME, DbType.DateTime),
 				new SQLiteParameter(MovimentiFilterConditions.FINE_PARAMETERNAME, DbType.DateTime)
