@@ -690,8 +690,10 @@ namespace com.pridaro.ciconto.mapper
 			}
 			ArrayList idxs = new ArrayList(_tfn_where.Keys);
 			idxs.AddRange(_null_where.Keys);
+			string base_joins = IdxsArrToJoin(idxs);
 			idxs.Add(_ext_idxs);
-			_ext_join_cache = IdxsArrToJoin(idxs);
+			// The base join may end with the duplicates filter; it is kept after the outside joins.
+			_ext_join_cache = IdxsArrToJoin(idxs) + _base_join_cache.Substring(base_joins.Length);
 		}
 
 		/// <summary>
@@ -963,6 +965,13 @@ namespace com.pridaro.ciconto.mapper
 											+ "' AND D_MOVIMENTI.MOVCARTA = '"
 											+ ent.Carta.Value.Replace("'", "''")
 											+ "') OR D_MOVIMENTI.EXVARCHAR010 = '"
+											+ ent.Codice.Replace("'", "''")
+											+ "')");
+										break;
+									case "Saldo TR":
+										_null_where.Add(idxs, "( D_MOVIMENTI.MOVPAGAMENTO = '"
+											+ "TR"
+											+ "' OR D_MOVIMENTI.EXVARCHAR010 = '"
 											+ ent.Codice.Replace("'", "''")
 											+ "')");
 										break;
@@ -1399,6 +1408,7 @@ namespace com.pridaro.ciconto.mapper
 			_tfn_val = (Hashtable)src._tfn_val.Clone();
 			_null_where = (Hashtable)src._null_where.Clone();
 			_null_val = (Hashtable)src._null_val.Clone();
+			_added_where = (Hashtable)src._added_where.Clone();
 			_ext_where = src._ext_where;
 			_ext_ent = src._ext_ent;
 			_ext_idxs = (int[])src._ext_idxs.Clone();
