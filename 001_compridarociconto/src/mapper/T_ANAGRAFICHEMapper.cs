@@ -113,8 +113,8 @@ namespace com.pridaro.ciconto.mapper
 
 			System.Collections.Generic.List<Entity> alTutti = this.selectAll(categorieAmmesseTmp);
 
-			// Calls the base ordering directly, so the result is not grouped by category.
-			return base.ordinaByDismesso(alTutti, conIndefinito);
+			// Uses the ordering that groups the result by category.
+			return this.ordinaByDismesso(alTutti, conIndefinito);
 		}
 
 		/// <summary>
