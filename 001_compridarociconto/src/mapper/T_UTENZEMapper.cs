@@ -82,7 +82,7 @@ namespace com.pridaro.ciconto.mapper
 
         public List<Entity> getTipologie()
         {
-            return T_ANAGRAFICHEMapper.getInstance().selectAll();
+            return SYS_TIPOLOGIEMapper.getInstance().selectByTabRef(T_UTENZEBase.TABLE_NAME);
         }
 
         public override void initEntity(ref Entity record)
