@@ -182,10 +182,10 @@ namespace com.pridaro.ciconto.mapper
         public override long Count()
         {   
             SQLiteCommand comando = DBMgr.haveCommand();
-            comando.CommandText = "select count(*) from " + this.dbtablename;
+            comando.CommandText = "select count(*) from (select 1 from " + this.dbtablename;
 
             /* Precondizioni */
-            comando.CommandText += " group by D_BUDGET.BUDGETDESCRIZIONE, D_BUDGET.BUDGETTIPO, D_BUDGET.BUDGETRICLASSIFICAZIONE, D_BUDGET.BUDGETANNO";
+            comando.CommandText += " group by D_BUDGET.BUDGETDESCRIZIONE, D_BUDGET.BUDGETTIPO, D_BUDGET.BUDGETRICLASSIFICAZIONE, D_BUDGET.BUDGETANNO)";
             /* Fine Precondizioni */
 
             Object o = comando.ExecuteScalar();
