@@ -172,11 +172,10 @@ namespace com.pridaro.ciconto.util
 			{
 				if ((args != null) && (args.Length > 0))
 				{
-					// The unboxing cast to long requires a boxed long; a boxed int throws
-					// InvalidCastException here.
+					// A boxed int or long is converted to long.
 					if ((args[0] is int) || (args[0] is System.Int32) || (args[0] is long) || (args[0] is System.Int64))
 					{
-						return new SqlInt64((long)args[0]);
+						return new SqlInt64(Convert.ToInt64(args[0]));
 					}
 				}
 				if ((args != null) && (args.Length > 0) && (args[0] is decimal))
@@ -353,9 +352,8 @@ namespace com.pridaro.ciconto.util
 			if ((tableMapper == null)||(fieldIndex<0))
 			{
 				unsetForeignKey();
+				return;
 			}
-			// Execution continues after unsetForeignKey, so a null tableMapper throws at
-			// addDependence below.
 			this.foreignTableMapper=tableMapper;
 			this.foreignFieldIdx=fieldIndex;
 			this.isForeignKey=true;
@@ -383,6 +381,7 @@ namespace com.pridaro.ciconto.util
 			{
 				return ( (typeName.CompareTo("String")==0)
 					|| (typeName.CompareTo("DateTime")==0)
+					|| (typeName.CompareTo("SqlDateTime")==0)
 					|| (typeName.CompareTo("SqlString") == 0) );
 			}
 		}
@@ -492,9 +491,10 @@ namespace com.pridaro.ciconto.util
 			val = createValue(val);
 			if (nullable)
 			{
-				// SqlTypes Null values are not matched here, unlike in
+				// SqlTypes Null values are matched here, as in
 				// getValueForConditionalStatement.
-				if ((val == null) || (val is System.DBNull))
+				if ((val == null) || (val is System.DBNull)
+					|| ((val is System.Data.SqlTypes.INullable) && ((System.Data.SqlTypes.INullable)val).IsNull))
 				{
 					return " = NULL";
 				}
