@@ -94,10 +94,10 @@ namespace PivotTools {
 
             //replace null cells with zeroes for pivoted columns
             for (int i = 0; i < result.Rows.Count; i++) {
-                // Starts at IndexOfLastNonPivotColumn - 1 (clamped to 0), so the last two fixed
-                // columns are scanned too. Any cell whose text is empty, including DBNull, becomes
+                // Starts after IndexOfLastNonPivotColumn (clamped to 0), so only pivot columns are
+                // scanned. Any cell whose text is empty, including DBNull, becomes
                 // 0.
-                for (int j = Math.Max(0, result.IndexOfLastNonPivotColumn - 1); j < result.Columns.Count; j++) {
+                for (int j = Math.Max(0, result.IndexOfLastNonPivotColumn + 1); j < result.Columns.Count; j++) {
                     if (result.Rows[i][j].ToString() == "") {
                         result.Rows[i][j] = 0;
                     }
