@@ -23,7 +23,7 @@ namespace mReport
         }
 
         /// <summary>
-        /// Unlike ClearConnection, this leaves the transaction and cached commands as they are.
+        /// Unlike ClearConnection, this leaves the transaction as it is; cached commands are dropped.
         /// Close errors are ignored, and the next call reopens the connection.
         /// </summary>
         public static void ReleaseConnection()
@@ -32,6 +32,12 @@ namespace mReport
             {
                 if (_connection != null)
                 {
+                    foreach (SQLiteCommand cmd in _cachePerPreparedSqlCommandCache.Values)
+                    {
+                        cmd.Dispose();
+                    }
+                    _cachePerPreparedSqlCommandCache.Clear();
+                    _cacheListPerPreparedSqlCommandCache.Clear();
                     _connection.Close();
                     _connection = null;
                 }
