@@ -772,7 +772,8 @@ namespace com.pridaro.ciconto
 			{
 				if (IsMessageAvatarCustomized)
 					using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(AvatarPath)))
-						_avatar = new Bitmap(ms);
+					using (Bitmap decoded = new Bitmap(ms))
+						_avatar = new Bitmap(decoded);
 				else
 					_avatar = GetDefaultMessageAvatar();
 			}
