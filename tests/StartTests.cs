@@ -147,11 +147,17 @@ namespace Tests
 			Support.Run(() =>
 			{
 				MakeDb();
+				// without its INDEFINITO row, which the emergency access writes again
+				Context.getContext().DbPassphrase = Code;
+				Entity u = T_NUCLEO_FAMIGLIAREMapper.getInstance().select("INDEFINITO");
+				T_NUCLEO_FAMIGLIAREMapper.getInstance().delete(ref u, false);
+				DBMgr.clearConnection();
 				var l = new Login();
 				l.Show();
 				Support.OnDialog = d => { Support.F<TextBox>(d, "tbCodice").Text = Code; Support.Call(d, "btYes_Click"); };
 				Support.Call(l, "btEmergency_Click");
 				Assert.Equal("INDEFINITO", Context.getContext().Username);
+				Assert.NotNull(Context.getContext().CurrentUser);
 				Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(ViewMode.EmergenzaLogin));
 			});
 		}
