@@ -948,6 +948,9 @@ namespace com.pridaro.ciconto.formrec
 			if (! _mapper.Eliminabile)
 				return false;
 
+			if (_mapper.CurrentRecord == null)
+				return false;
+
 			// se il record su db
 			if (_mapper.CurrentRecord.isOnDb())
 			{
