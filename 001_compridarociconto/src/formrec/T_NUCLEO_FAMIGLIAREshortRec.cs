@@ -76,8 +76,10 @@ namespace com.pridaro.ciconto.formrec
 
 			// Name and user flag are read before the base delete, because the message shown after
 			// a successful delete still needs them.
-			string nome = ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Nucleofamigliarec;
-			bool isusername = ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Flagusa;
+			string nome = _mapper.CurrentRecord != null
+				? ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Nucleofamigliarec : null;
+			bool isusername = _mapper.CurrentRecord != null
+				&& ((T_NUCLEO_FAMIGLIARE)_mapper.CurrentRecord).Flagusa;
 			bool res = base.deleteRecord(confirmed);
 			if (res && isusername)
 			{
