@@ -130,6 +130,16 @@ namespace Tests
 					frm.FindForm().Dispose();
 				}
 
+				// an IBAN entered by parts, CAB still empty, is stored with every part in its place
+				GuiMapper gc = NewMapper(T_CONTIBANCAMapper.getInstance());
+				FormRecControl fc = NewForm(gc);
+				((TextBox) Field(fc, "nome")).Text = "Zq5";
+				foreach (var p in new[] { Tuple.Create("codPaese", "IT"), Tuple.Create("ciniban", "60"), Tuple.Create("cin", "X"), Tuple.Create("abi", "03069"), Tuple.Create("numero", "1000") })
+					((TextBox) Field(fc, p.Item1)).Text = p.Item2;
+				Assert.True(fc.ValidateAndSave());
+				Assert.Equal("IT60X03069     000000001000", ((T_CONTIBANCA) gc.Mapper.find(gc.getCurrentRecordID())).Contobancaiban.Value);
+				fc.FindForm().Dispose();
+
 				// harmless mistake: a beneficiary with no name is refused with a message
 				GuiMapper gb = NewMapper(T_CHIBENEFICIAMapper.getInstance());
 				FormRecControl fb = NewForm(gb);
