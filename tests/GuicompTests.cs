@@ -166,6 +166,12 @@ namespace Tests
 					string stored = Path.Combine(audio.StoragePath, "00042.wav");
 					Assert.Equal(stored, audio.StoredPath);
 					Assert.True(File.Exists(stored));
+					// moved to another record, then to the same one again: the file keeps its type and stays
+					Assert.True(audio.MoveToNewRecordID(7));
+					stored = Path.Combine(audio.StoragePath, "00007.wav");
+					Assert.Equal(stored, audio.StoredPath);
+					Assert.True(audio.MoveToNewRecordID(7));
+					Assert.True(File.Exists(stored));
 					Assert.True(audio.DeleteStored());
 					Assert.False(File.Exists(stored));
 				}
