@@ -218,7 +218,7 @@ namespace com.pridaro.ciconto.guicomp.relcontrol
 		//Stampa un numero secondo un formato
 		protected void DrawNumber(Graphics g, object val, Brush textBrush, RectangleF layoutRect, string chosen_format)
 		{
-			NumberFormatInfo actNumberFormat = Application.CurrentCulture.NumberFormat;
+			NumberFormatInfo actNumberFormat = (NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			// The separators are forced to the Italian style whatever the culture: 1234.5 with
 			// "#,##0.#" prints 1.234,5.
 			actNumberFormat.NumberDecimalSeparator = ",";
