@@ -287,7 +287,7 @@ namespace com.pridaro.ciconto.formrec
 		/// </summary>
 		protected void UpdateTotali()
 		{
-			System.Globalization.NumberFormatInfo numberFormatInfo = Application.CurrentCulture.NumberFormat;
+			System.Globalization.NumberFormatInfo numberFormatInfo = (System.Globalization.NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			// The number format is forced to comma decimals and dot grouping. For example, 1234.5
 			// is shown as 1.234,50.
 			numberFormatInfo.NumberDecimalSeparator = ",";
@@ -1250,7 +1250,7 @@ namespace com.pridaro.ciconto.formrec
 			if (this.saveFileDialog.ShowDialog(this) == DialogResult.OK)
 			{
 				// The writer is closed after the catch, so the file is closed even when the export
-				// fails. A failure is only logged when LOG_MODE is on.
+				// fails. A failure is shown to the user, and logged when LOG_MODE is on.
 				System.IO.StreamWriter wrt = new System.IO.StreamWriter(this.saveFileDialog.FileName);
 				try
 				{
@@ -1261,6 +1261,7 @@ namespace com.pridaro.ciconto.formrec
 				catch (System.Exception ex)
 				{
 					if (Context.LOG_MODE) ErrorLog.NotedErrorRoutine("T_DEBITICREDITIformRec.ibExcel_Click", ex);
+					MessageBox.Show(this, ex.Message, "Esportazione non completata", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				wrt.Close();
 				wrt = null;
@@ -1272,7 +1273,7 @@ namespace com.pridaro.ciconto.formrec
 		{
 			// Saldo corrente al
 			DateTime d = this.dataSaldo.Value;
-			System.Globalization.NumberFormatInfo numberFormatInfo = Application.CurrentCulture.NumberFormat;
+			System.Globalization.NumberFormatInfo numberFormatInfo = (System.Globalization.NumberFormatInfo)Application.CurrentCulture.NumberFormat.Clone();
 			numberFormatInfo.NumberDecimalSeparator = ",";
 			numberFormatInfo.NumberGroupSeparator = ".";
 			// As in UpdateTotali, the saldo is taken at the end of the chosen day, so 15-03 at
