@@ -542,8 +542,8 @@ namespace com.pridaro.ciconto.layout
 		}
 
 		/// <summary>
-		/// The report is written to the chosen file. Errors while writing are only logged, when
-		/// logging is on. The writer is closed in every case, but it is not in a finally block.
+		/// The report is written to the chosen file. Errors while writing are shown to the user and
+		/// logged when logging is on. The writer is closed in every case, but it is not in a finally block.
 		/// </summary>
 		protected void ExportFilteredOnCondition(MovimentiFilterConditions cond)
 		{	
@@ -561,6 +561,7 @@ namespace com.pridaro.ciconto.layout
 				{
 					if(Context.LOG_MODE)
 						com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportFilteredOnCondition", exc);
+					MessageBox.Show(this, exc.Message, "Esportazione non completata", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 
 				sw.Close();
@@ -589,6 +590,7 @@ namespace com.pridaro.ciconto.layout
 				{
 					if(Context.LOG_MODE)
 						com.pridaro.ciconto.ErrorLog.NotedErrorRoutine("MovimentiFilterForm.ExportTotali", exc);
+					MessageBox.Show(this, exc.Message, "Esportazione non completata", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 
 				sw.Close();
