@@ -207,9 +207,9 @@ namespace com.pridaro.ciconto.formrec
             this.vociList.ValueChanged += new EntMenuItem.EntMenuEventHandler(this.vociList_ValueChanged);
             this.tipoPagamento.reset(F_PAGAMENTOMapper.getInstance());
             // The dropdown is sized to the whole list, so every payment type shows without
-            // scrolling. Windows Forms accepts only 1 to 100 for MaxDropDownItems, so an empty
-            // mapper or one with more than 100 items would make this assignment throw.
-            this.tipoPagamento.MaxDropDownItems = this.tipoPagamento.Items.Count;
+            // scrolling. Windows Forms accepts only 1 to 100 for MaxDropDownItems, so the count
+            // is kept within that range.
+            this.tipoPagamento.MaxDropDownItems = Math.Max(1, Math.Min(100, this.tipoPagamento.Items.Count));
             this.comuneprovincia.DbCodeIdx = 0;
             this.comuneprovincia.Levels = new int[] { 1, 3, 5 };
             this.comuneprovincia.reset(F_COMUNEMapper.getInstance());
