@@ -268,11 +268,11 @@ namespace com.pridaro.ciconto.mapper
         }
 
 		/// <summary>
-		/// Returns contacts from T_ANAGRAFICHE, not card types.
+		/// Returns the card types, the SYS_TIPOLOGIE rows of T_CARTE.
 		/// </summary>
 		public System.Collections.Generic.List<Entity> getTipologieCarte()
 		{
-            return T_ANAGRAFICHEMapper.getInstance().selectAll();
+            return SYS_TIPOLOGIEMapper.getInstance().selectByTabRef(T_CARTEBase.TABLE_NAME);
         }
     }
 }
