@@ -104,6 +104,14 @@ namespace Tests
 				mm.DeleteByCondition(f);
 				DBMgr.Vacuum();
 				Assert.Equal(1L, mm.Count());
+				// only duplicates, seen from outside: the twin entries, not the single one
+				Mov(new DateTime(Y, 1, 10), 2315, 10m, "CO");
+				Mov(new DateTime(Y, 1, 10), 2315, 10m, "CO");
+				Mov(new DateTime(Y, 1, 11), 2315, 10m, "CO");
+				MovimentiFilterConditions d = Anno();
+				d.Duplicati = true;
+				d.SetExt(new int[] { 2 }, F_VOCEMapper.getInstance().find(2315));
+				Assert.Equal(2L, mm.Count(d.JoinExt(), d.WhereExt(), d.Inizio, d.Fine));
 			});
 		}
 
@@ -171,6 +179,7 @@ namespace Tests
 				Entity ge = g;
 				V_BUDGETGROUPMapper.getInstance().save(ref ge);
 				Assert.Equal(righe.Count, D_BUDGETMapper.getInstance().selectByBudgetGroup(g).Count);
+				Assert.Equal(1L, V_BUDGETGROUPMapper.getInstance().Count());
 
 				decimal[][] v = D_MOVIMENTIMapper.getInstance().getRiepilogoBudgetValues(alim, Anno(), false, new DateTime(Y, 1, 1), new DateTime(Y, 12, 31), false);
 				Assert.Equal(-30m, v[0][0]);
@@ -178,6 +187,7 @@ namespace Tests
 
 				V_BUDGETGROUPMapper.getInstance().delete(ref ge, false);
 				Assert.Equal(0L, D_BUDGETMapper.getInstance().Count());
+				Assert.Equal(0L, V_BUDGETGROUPMapper.getInstance().Count());
 			});
 		}
 
