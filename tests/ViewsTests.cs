@@ -111,6 +111,7 @@ namespace Tests
 					Support.Run(() =>
 					{
 						var sc = Support.Comp<ServiziControl>(Support.Main(ViewMode.Servizi));
+						Assert.Same(sc, F<Control>(sc, "btForum").Parent);
 						F_VOCE v = (F_VOCE)F_VOCEMapper.getInstance().find(2315);
 						File.WriteAllText(xml, "<Workbook xmlns='urn:schemas-microsoft-com:office:spreadsheet' xmlns:ss='urn:schemas-microsoft-com:office:spreadsheet'>"
 							+ "<Worksheet ss:Name='Movimenti'><Table><Row/><Row><Cell><Data>" + Y + "-02-01</Data></Cell><Cell><Data>Contante</Data></Cell><Cell><Data>"
