@@ -162,7 +162,7 @@ namespace com.pridaro.ciconto.entity
 	#endregion Base
 
 	#region Base
-#if T_CARTEBASE_OLD_VERSION // older 38-column version of T_CARTEBase; T_CARTEBase.2.cs holds the one matching the table
+#if T_CARTEBASE_OLD_VERSION // older 38-column version of T_CARTEBase; T_CARTEBase.CurrentVersion.cs holds the one matching the table
 
 	/// <summary>
 	/// Column storage for table T_CARTE. It uses the same pattern as the category base: an index
