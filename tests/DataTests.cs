@@ -99,7 +99,7 @@ namespace Tests
 				Assert.Equal(90m, mm.GetDataTotals(f.Join(), "where " + f.Where(false), f.Inizio, f.Fine)[1]);
 				Assert.Equal(-10m, mm.GetDataTotals(f.Join(), "where " + f.Where(true), f.Inizio, f.Fine)[1]);
 				Assert.Equal(100m, mm.GetTotalsByVoce(f.Join(), "where " + f.Where(false), f.Inizio, f.Fine)[3315][1]);
-				f.SetExt(new int[] { 2 }, F_VOCEMapper.getInstance().find(2315));
+				f.SetExt(new int[] { D_MOVIMENTI.MOVVOCENUMERO }, F_VOCEMapper.getInstance().find(2315));
 				f.SetToExt();
 				mm.DeleteByCondition(f);
 				DBMgr.Vacuum();
@@ -110,7 +110,7 @@ namespace Tests
 				Mov(new DateTime(Y, 1, 11), 2315, 10m, "CO");
 				MovimentiFilterConditions d = Anno();
 				d.Duplicati = true;
-				d.SetExt(new int[] { 2 }, F_VOCEMapper.getInstance().find(2315));
+				d.SetExt(new int[] { D_MOVIMENTI.MOVVOCENUMERO }, F_VOCEMapper.getInstance().find(2315));
 				Assert.Equal(2L, mm.Count(d.JoinExt(), d.WhereExt(), d.Inizio, d.Fine));
 			});
 		}

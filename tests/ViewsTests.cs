@@ -257,7 +257,7 @@ namespace Tests
 				};
 				Support.Call(frm, "btAddCommessa_Click");
 				var job = T_COMMESSEMapper.getInstance().selectAll().Single(e => e.DisplayName() == "Casa al mare");
-				Assert.Equal(job.getColumnValue(0), F<com.pridaro.ciconto.guicomp.relcontrol.RelComboBox>(frm, "commessa").DbCode);
+				Assert.Equal(job.getColumnValue(T_COMMESSE.COMMESSA), F<com.pridaro.ciconto.guicomp.relcontrol.RelComboBox>(frm, "commessa").DbCode);
 
 				// exchange: 2 dollars to the euro
 				Support.OnDialog = d =>
@@ -320,8 +320,8 @@ namespace Tests
 				};
 				Support.Call(frm, "btExtra_Click");
 				Assert.IsType<FieldsForm>(seen);
-				Assert.Equal("42", map.CurrentRecord.getColumnValue(31).ToString());
-				Assert.Equal("True", map.CurrentRecord.getColumnValue(319).ToString());
+				Assert.Equal("42", map.CurrentRecord.getColumnValue(D_MOVIMENTI.MOVCONSUMOTELEFONO).ToString());
+				Assert.Equal("True", map.CurrentRecord.getColumnValue(D_MOVIMENTI.EXBOOLEAN001).ToString());
 				map.revertCurrentRecord();
 			});
 		}

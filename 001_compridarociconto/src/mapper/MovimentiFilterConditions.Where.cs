@@ -36,11 +36,11 @@ namespace com.pridaro.ciconto.mapper
 		{
 			if (_extonly_where_cache == null)
 			{
-				string data = "D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[0].name;
+				string data = "D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[D_MOVIMENTI.MOVDATAMOV].name;
 				_extonly_where_cache = new string[] {
 					data + " BETWEEN " + INIZIO_PARAMETERNAME + " AND " + FINE_PARAMETERNAME,
-					"coalesce(D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[37].name + "," + data + ") <= " + FINE_PARAMETERNAME
-					+ " AND coalesce(D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[38].name + "," + data + ") >= " + INIZIO_PARAMETERNAME + " " };
+					"coalesce(D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[D_MOVIMENTI.MOVDATACOMPINI].name + "," + data + ") <= " + FINE_PARAMETERNAME
+					+ " AND coalesce(D_MOVIMENTI." + D_MOVIMENTIMapper.getInstance().defs[D_MOVIMENTI.MOVDATACOMPFINE].name + "," + data + ") >= " + INIZIO_PARAMETERNAME + " " };
 				if (_ext_where.Length > 0)
 					for (int i = 0; i < 2; i++)
 						_extonly_where_cache[i] += " AND " + _ext_where;
