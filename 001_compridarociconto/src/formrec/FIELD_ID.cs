@@ -1,3 +1,5 @@
+using com.pridaro.ciconto.entity;
+
 namespace com.pridaro.ciconto.formrec
 {
 	/// <summary>
@@ -7,31 +9,31 @@ namespace com.pridaro.ciconto.formrec
 	{
 		public enum T_CARTE
 		{
-			NOME = 0,
-			EMITTENTE = 3,
-			CONTO_BANCA = 27,
-			CHI_USA = 28,
-			TIPO = 30
+			NOME = T_CARTEBase.CARTA,
+			EMITTENTE = T_CARTEBase.CARTAEMITTENTE,
+			CONTO_BANCA = T_CARTEBase.CARTACONTOBANCA,
+			CHI_USA = T_CARTEBase.CARTACHIUSA,
+			TIPO = T_CARTEBase.CARTATIPO
 		}
 
 		public enum T_CHIBENEFICIA
 		{
-			NOME = 0,
-			DESC = 1,
-			ORD = 15,
-			FLAG_DISMESSO = 16
+			NOME = T_CHIBENEFICIABase.CHIBENEFICIA,
+			DESC = T_CHIBENEFICIABase.DESCRIZIONE,
+			ORD = T_CHIBENEFICIABase.ORD,
+			FLAG_DISMESSO = T_CHIBENEFICIABase.FLAGDISMESSO
 		}
 
 		public enum T_COMMESSE
 		{
-			NOME = 0,
-			DESC = 1,
-			BUDGET = 3,
-			NOTA = 4,
-			DATA_INIZIO = 5,
-			DATA_FINE = 6,
-			ORD = 39,
-			FLAG_DISMESSO = 40
+			NOME = T_COMMESSEBase.COMMESSA,
+			DESC = T_COMMESSEBase.DESCRIZIONE,
+			BUDGET = T_COMMESSEBase.COMMESSABUDGET,
+			NOTA = T_COMMESSEBase.COMMESSANOTA,
+			DATA_INIZIO = T_COMMESSEBase.COMMESSADATAINI,
+			DATA_FINE = T_COMMESSEBase.COMMESSADATAFINE,
+			ORD = T_COMMESSEBase.ORD,
+			FLAG_DISMESSO = T_COMMESSEBase.FLAGDISMESSO
 		}
 	}
 }
