@@ -321,7 +321,7 @@ namespace Tests
 				Support.Call(frm, "btExtra_Click");
 				Assert.IsType<FieldsForm>(seen);
 				Assert.Equal("42", map.CurrentRecord.getColumnValue(D_MOVIMENTI.MOVCONSUMOTELEFONO).ToString());
-				Assert.Equal("True", map.CurrentRecord.getColumnValue(D_MOVIMENTI.EXBOOLEAN001).ToString());
+				Assert.Equal("True", map.CurrentRecord.getColumnValue(D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX).ToString());
 				map.revertCurrentRecord();
 			});
 		}

@@ -260,7 +260,7 @@ namespace com.pridaro.ciconto.formrec
                    this._form_campi_extra.Dispose();
                }
                this._form_campi_extra = new FieldsForm();
-               this._form_campi_extra.Setup(ref this._mapper, (int[]) this._extra_idx_arr.ToArray(typeof(int)), 0x13f);
+               this._form_campi_extra.Setup(ref this._mapper, (int[]) this._extra_idx_arr.ToArray(typeof(int)), D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX);
                this._form_campi_extra.ShowDialog();
            }
        }

@@ -121,10 +121,10 @@ namespace com.pridaro.ciconto.formrec
             // The null toggle is registered as the field, and the dropdown, label and add button
             // are grouped with it. validate reads IsNull from the toggle before it looks at the
             // selection.
-            this.AddFieldControl(this.nullDebitoCredito, 0x12a, false, new Control[] { this.lbDebitoCredito, this.nullDebitoCredito, this.btAddDebitoCredito, this.movDebitoCredito });
+            this.AddFieldControl(this.nullDebitoCredito, D_MOVIMENTI.DEBITOCREDITO_CODICE, false, new Control[] { this.lbDebitoCredito, this.nullDebitoCredito, this.btAddDebitoCredito, this.movDebitoCredito });
             this.fieldControls[this.nullDebitoCredito].ValueChanged += new FieldControl.FieldControlEventHandler(this.Tab1_FieldValueChanged);
             this.fieldControls[this.nullDebitoCredito].SettedToSuggestedValue += new FieldControl.FieldControlEventHandler(this.Tab1_FieldValueChanged);
-            this.AddFieldControl(this.quotaCapitale, 0x9e, false, new Control[] { this.quotaCapitale, this.lbQuotaCapitale });
+            this.AddFieldControl(this.quotaCapitale, D_MOVIMENTI.DEBITOCREDITO_IMPORTO, false, new Control[] { this.quotaCapitale, this.lbQuotaCapitale });
             this.fieldControls[this.quotaCapitale].GetSuggestedValueDelegate = new FieldControl.GetSuggestedValueHandler(this.quotaCapitale_suggestedValue);
             this.fieldControls[this.quotaCapitale].ValueChanged += new FieldControl.FieldControlEventHandler(this.Tab1_FieldValueChanged);
             this.fieldControls[this.quotaCapitale].SettedToSuggestedValue += new FieldControl.FieldControlEventHandler(this.Tab1_FieldValueChanged);

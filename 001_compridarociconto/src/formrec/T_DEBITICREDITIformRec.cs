@@ -1126,8 +1126,8 @@ namespace com.pridaro.ciconto.formrec
 							return;
 
 						// This filters movements for the current record over the whole date range.
-						// The code 298 is passed as it stands.
-						VediClick(this, new int[]{298}, _mapper.CurrentRecord, true, true, DateTime.MinValue, DateTime.MaxValue);
+						// The debt/credit column is passed as it stands.
+						VediClick(this, new int[]{D_MOVIMENTI.DEBITOCREDITO_CODICE}, _mapper.CurrentRecord, true, true, DateTime.MinValue, DateTime.MaxValue);
 					}
 				}
 				else

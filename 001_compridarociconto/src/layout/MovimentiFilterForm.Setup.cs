@@ -31,21 +31,21 @@ namespace com.pridaro.ciconto.layout
 			_flags1_TFNRadio_fieldIdx.Add(tfnImpattoTasse1, new int[]{26});
 			_flags1_TFNRadio_fieldIdx.Add(tfnRivendibili1, new int[]{25});
 			_flags1_TFNRadio_fieldIdx.Add(tfnNumDoc1, new int[]{12});
-			_flags1_TFNRadio_fieldIdx.Add(tfnImmagine1, new int[]{320});
+			_flags1_TFNRadio_fieldIdx.Add(tfnImmagine1, new int[]{D_MOVIMENTI.IMMAGINE_FLAG});
 			_flags1_TFNRadio_fieldIdx.Add(tfnFileAllegato1, new int[]{39});
 			_flags1_TFNRadio_fieldIdx.Add(tfnNota1, new int[]{11});
 			_flags1_TFNRadio_fieldIdx.Add(tfnNotaVocale1, new int[]{42});
 			_flags1_TFNRadio_fieldIdx.Add(tfnVoto1, new int[]{46});
 			_flags1_TFNRadio_fieldIdx.Add(tfnDataScadenza1, new int[]{36});
 			_flags1_TFNRadio_fieldIdx.Add(tfnRisparmiabilita1, new int[]{5});
-			_flags1_TFNRadio_fieldIdx.Add(tfnCampiExtra1, new int[]{319});
+			_flags1_TFNRadio_fieldIdx.Add(tfnCampiExtra1, new int[]{D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX});
 
 			// These four relations use fixed field indexes; the rest take the index path from the
 			// related table's mapper, so they follow that mapper's definition.
 			_relazioni1_nullControl_fieldIdx.Add(nullChi1, new int[]{400});
 			_relazioni1_nullControl_fieldIdx.Add(nullChiSpende1, new int[]{10});
 			_relazioni1_nullControl_fieldIdx.Add(nullFiglio1, new int[]{18});
-			_relazioni1_nullControl_fieldIdx.Add(nullParolaCercavoce1, new int[]{299});
+			_relazioni1_nullControl_fieldIdx.Add(nullParolaCercavoce1, new int[]{D_MOVIMENTI.CERCAVOCE_PAROLA});
 			_relazioni1_nullControl_fieldIdx.Add(nullAnagrafica1, T_ANAGRAFICHEMapper.getInstance().RelationsMovimentiIdxs);
 			_relazioni1_nullControl_fieldIdx.Add(nullImmobile1, T_IMMOBILIMapper.getInstance().RelationsMovimentiIdxs);
 			_relazioni1_nullControl_fieldIdx.Add(nullAuto1, T_MEZZI_DI_TRASPORTOMapper.getInstance().RelationsMovimentiIdxs);
@@ -121,19 +121,19 @@ namespace com.pridaro.ciconto.layout
 			_flags2_TFNRadio_fieldIdx.Add(tfnImpattoTasse2, new int[]{26});
 			_flags2_TFNRadio_fieldIdx.Add(tfnRivendibili2, new int[]{25});
 			_flags2_TFNRadio_fieldIdx.Add(tfnNumDoc2, new int[]{12});
-			_flags2_TFNRadio_fieldIdx.Add(tfnImmagine2, new int[]{320});
+			_flags2_TFNRadio_fieldIdx.Add(tfnImmagine2, new int[]{D_MOVIMENTI.IMMAGINE_FLAG});
 			_flags2_TFNRadio_fieldIdx.Add(tfnFileAllegato2, new int[]{39});
 			_flags2_TFNRadio_fieldIdx.Add(tfnNota2, new int[]{11});
 			_flags2_TFNRadio_fieldIdx.Add(tfnNotaVocale2, new int[]{42});
 			_flags2_TFNRadio_fieldIdx.Add(tfnVoto2, new int[]{46});
 			_flags2_TFNRadio_fieldIdx.Add(tfnDataScadenza2, new int[]{36});
 			_flags2_TFNRadio_fieldIdx.Add(tfnRisparmiabilita2, new int[]{5});
-			_flags2_TFNRadio_fieldIdx.Add(tfnCampiExtra2, new int[]{319});
+			_flags2_TFNRadio_fieldIdx.Add(tfnCampiExtra2, new int[]{D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX});
 
 			_relazioni2_nullControl_fieldIdx.Add(nullChi2, new int[]{400});
 			_relazioni2_nullControl_fieldIdx.Add(nullChiSpende2, new int[]{10});
 			_relazioni2_nullControl_fieldIdx.Add(nullFiglio2, new int[]{18});
-			_relazioni2_nullControl_fieldIdx.Add(nullParolaCercavoce2, new int[]{299});
+			_relazioni2_nullControl_fieldIdx.Add(nullParolaCercavoce2, new int[]{D_MOVIMENTI.CERCAVOCE_PAROLA});
 			_relazioni2_nullControl_fieldIdx.Add(nullAnagrafica2, T_ANAGRAFICHEMapper.getInstance().RelationsMovimentiIdxs);
 			_relazioni2_nullControl_fieldIdx.Add(nullImmobile2, T_IMMOBILIMapper.getInstance().RelationsMovimentiIdxs);
 			_relazioni2_nullControl_fieldIdx.Add(nullAuto2, T_MEZZI_DI_TRASPORTOMapper.getInstance().RelationsMovimentiIdxs);

@@ -58,11 +58,11 @@ namespace com.pridaro.ciconto.mapper
             // These flags are set again after setStandardSelectFields, on top of the overrides in
             // setDefs. They decide which columns are treated as extra or external in the standard
             // select.
-            this.defs[319].isExtra = false;
+            this.defs[D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX].isExtra = false;
             this.defs[41].isExternal = true;
-            this.defs[320].isExtra = false;
-            this.defs[298].isExtra = false;
-            this.defs[158].isExtra = false;
+            this.defs[D_MOVIMENTI.IMMAGINE_FLAG].isExtra = false;
+            this.defs[D_MOVIMENTI.DEBITOCREDITO_CODICE].isExtra = false;
+            this.defs[D_MOVIMENTI.DEBITOCREDITO_IMPORTO].isExtra = false;
             this.setStandardSelectFields();
         }
 
@@ -92,8 +92,8 @@ namespace com.pridaro.ciconto.mapper
             this.setRelationMovimenti(58, F_NAZIONEMapper.getInstance(), 0);
             this.setRelationMovimenti(6, F_TIPO_VALUTAMapper.getInstance(), 0);
             this.setRelationMovimenti(400, T_NUCLEO_FAMIGLIAREMapper.getInstance(), 0, false);
-            this.setRelationMovimenti(299, F_CERCAVOCEMapper.getInstance(), 0);
-            this.setRelationMovimenti(298, T_DEBITICREDITIMapper.getInstance(), 0);
+            this.setRelationMovimenti(D_MOVIMENTI.CERCAVOCE_PAROLA, F_CERCAVOCEMapper.getInstance(), 0);
+            this.setRelationMovimenti(D_MOVIMENTI.DEBITOCREDITO_CODICE, T_DEBITICREDITIMapper.getInstance(), 0);
 
             // These index paths lead from an entry to the related table through columns. For
             // example, {2, 2} goes through the category column and then the category's group
@@ -116,9 +116,9 @@ namespace com.pridaro.ciconto.mapper
             this.defs[30].isExtra = true;
             this.defs[35].isExtra = true;
             this.defs[34].isExtra = true;
-            this.defs[319].isExtra = false;
-            this.defs[158].isExtra = false;
-            this.defs[298].isExtra = false;
+            this.defs[D_MOVIMENTI.EXTRA_INSERTED_FIELD_IDX].isExtra = false;
+            this.defs[D_MOVIMENTI.DEBITOCREDITO_IMPORTO].isExtra = false;
+            this.defs[D_MOVIMENTI.DEBITOCREDITO_CODICE].isExtra = false;
         }
 
         /// <summary>

@@ -454,7 +454,7 @@ namespace com.pridaro.ciconto.mapper
 					object val = ext_ent.getColumnValue(d.ForeignFieldIdx);
 
 					// eccezioni per le condizioni esterne
-					if (m is D_MOVIMENTIMapper && idx == 298)
+					if (m is D_MOVIMENTIMapper && idx == D_MOVIMENTI.DEBITOCREDITO_CODICE)
 					{
 						T_DEBITICREDITI ent2 = (T_DEBITICREDITI)ext_ent;
 						switch (ent2.Tipologia)
@@ -930,7 +930,7 @@ namespace com.pridaro.ciconto.mapper
 						if (val != null)
 						{
 							// eccezioni per le condizioni esterne
-							if (sf_mapper is D_MOVIMENTIMapper && idx_last == 298)
+							if (sf_mapper is D_MOVIMENTIMapper && idx_last == D_MOVIMENTI.DEBITOCREDITO_CODICE)
 							{
 								T_DEBITICREDITI ent;
 								if (twc is RelComboBox)
