@@ -95,7 +95,7 @@ namespace com.pridaro.ciconto.entity
 				// The column is loaded only for stored records; a new record returns whatever was
 				// last set, or the type's default.
 				if (isOnDb() && !loadedFromDb[GRUPPONUMERO]) {
-					setColumnDbValue(GRUPPONUMERO, ((BusinessMgr)bMgr).loadColumn(this, GRUPPONUMERO));
+					setColumnDbValue(GRUPPONUMERO, bMgr.loadColumn(this, GRUPPONUMERO));
 				}
 				return grupponumero;
 			}
@@ -104,7 +104,7 @@ namespace com.pridaro.ciconto.entity
 					// Loading before the comparison fills undoValues, so the new value is compared
 					// with the database value and not with an empty slot.
 					if (!loadedFromDb[GRUPPONUMERO]) {
-						setColumnDbValue(GRUPPONUMERO, ((BusinessMgr)bMgr).loadColumn(this, GRUPPONUMERO));
+						setColumnDbValue(GRUPPONUMERO, bMgr.loadColumn(this, GRUPPONUMERO));
 					}
 					// Only a real change marks the record EDITED; writing back the same value
 					// leaves the status as it is. The field is assigned in both cases.
@@ -119,14 +119,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Tipo {
 			get {
 				if (isOnDb() && !loadedFromDb[TIPO]) {
-					setColumnDbValue(TIPO, ((BusinessMgr)bMgr).loadColumn(this, TIPO));
+					setColumnDbValue(TIPO, bMgr.loadColumn(this, TIPO));
 				}
 				return tipo;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[TIPO]) {
-						setColumnDbValue(TIPO, ((BusinessMgr)bMgr).loadColumn(this, TIPO));
+						setColumnDbValue(TIPO, bMgr.loadColumn(this, TIPO));
 					}
 					if (((SqlString)undoValues[TIPO]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -139,14 +139,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Descrizione {
 			get {
 				if (isOnDb() && !loadedFromDb[DESCRIZIONE]) {
-					setColumnDbValue(DESCRIZIONE, ((BusinessMgr)bMgr).loadColumn(this, DESCRIZIONE));
+					setColumnDbValue(DESCRIZIONE, bMgr.loadColumn(this, DESCRIZIONE));
 				}
 				return descrizione;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[DESCRIZIONE]) {
-						setColumnDbValue(DESCRIZIONE, ((BusinessMgr)bMgr).loadColumn(this, DESCRIZIONE));
+						setColumnDbValue(DESCRIZIONE, bMgr.loadColumn(this, DESCRIZIONE));
 					}
 					if (((SqlString)undoValues[DESCRIZIONE]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -162,14 +162,14 @@ namespace com.pridaro.ciconto.entity
 		public override SqlBinary Immagine {
 			get {
 				if (isOnDb() && !loadedFromDb[IMMAGINE]) {
-					setColumnDbValue(IMMAGINE, ((BusinessMgr)bMgr).loadColumn(this, IMMAGINE));
+					setColumnDbValue(IMMAGINE, bMgr.loadColumn(this, IMMAGINE));
 				}
 				return immagine;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[IMMAGINE]) {
-						setColumnDbValue(IMMAGINE, ((BusinessMgr)bMgr).loadColumn(this, IMMAGINE));
+						setColumnDbValue(IMMAGINE, bMgr.loadColumn(this, IMMAGINE));
 					}
 					if (((SqlBinary)undoValues[IMMAGINE]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -182,14 +182,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDecimal Exnumeric001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXNUMERIC001]) {
-					setColumnDbValue(EXNUMERIC001, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC001));
+					setColumnDbValue(EXNUMERIC001, bMgr.loadColumn(this, EXNUMERIC001));
 				}
 				return exnumeric001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXNUMERIC001]) {
-						setColumnDbValue(EXNUMERIC001, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC001));
+						setColumnDbValue(EXNUMERIC001, bMgr.loadColumn(this, EXNUMERIC001));
 					}
 					if (((SqlDecimal)undoValues[EXNUMERIC001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -202,14 +202,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDecimal Exnumeric002 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXNUMERIC002]) {
-					setColumnDbValue(EXNUMERIC002, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC002));
+					setColumnDbValue(EXNUMERIC002, bMgr.loadColumn(this, EXNUMERIC002));
 				}
 				return exnumeric002;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXNUMERIC002]) {
-						setColumnDbValue(EXNUMERIC002, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC002));
+						setColumnDbValue(EXNUMERIC002, bMgr.loadColumn(this, EXNUMERIC002));
 					}
 					if (((SqlDecimal)undoValues[EXNUMERIC002]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -222,14 +222,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDecimal Exnumeric003 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXNUMERIC003]) {
-					setColumnDbValue(EXNUMERIC003, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC003));
+					setColumnDbValue(EXNUMERIC003, bMgr.loadColumn(this, EXNUMERIC003));
 				}
 				return exnumeric003;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXNUMERIC003]) {
-						setColumnDbValue(EXNUMERIC003, ((BusinessMgr)bMgr).loadColumn(this, EXNUMERIC003));
+						setColumnDbValue(EXNUMERIC003, bMgr.loadColumn(this, EXNUMERIC003));
 					}
 					if (((SqlDecimal)undoValues[EXNUMERIC003]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -242,14 +242,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDateTime Exdatetime001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXDATETIME001]) {
-					setColumnDbValue(EXDATETIME001, ((BusinessMgr)bMgr).loadColumn(this, EXDATETIME001));
+					setColumnDbValue(EXDATETIME001, bMgr.loadColumn(this, EXDATETIME001));
 				}
 				return exdatetime001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXDATETIME001]) {
-						setColumnDbValue(EXDATETIME001, ((BusinessMgr)bMgr).loadColumn(this, EXDATETIME001));
+						setColumnDbValue(EXDATETIME001, bMgr.loadColumn(this, EXDATETIME001));
 					}
 					if (((SqlDateTime)undoValues[EXDATETIME001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -262,14 +262,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDateTime Exdatetime002 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXDATETIME002]) {
-					setColumnDbValue(EXDATETIME002, ((BusinessMgr)bMgr).loadColumn(this, EXDATETIME002));
+					setColumnDbValue(EXDATETIME002, bMgr.loadColumn(this, EXDATETIME002));
 				}
 				return exdatetime002;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXDATETIME002]) {
-						setColumnDbValue(EXDATETIME002, ((BusinessMgr)bMgr).loadColumn(this, EXDATETIME002));
+						setColumnDbValue(EXDATETIME002, bMgr.loadColumn(this, EXDATETIME002));
 					}
 					if (((SqlDateTime)undoValues[EXDATETIME002]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -282,14 +282,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Exvarchar001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXVARCHAR001]) {
-					setColumnDbValue(EXVARCHAR001, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR001));
+					setColumnDbValue(EXVARCHAR001, bMgr.loadColumn(this, EXVARCHAR001));
 				}
 				return exvarchar001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXVARCHAR001]) {
-						setColumnDbValue(EXVARCHAR001, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR001));
+						setColumnDbValue(EXVARCHAR001, bMgr.loadColumn(this, EXVARCHAR001));
 					}
 					if (((SqlString)undoValues[EXVARCHAR001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -302,14 +302,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Exvarchar002 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXVARCHAR002]) {
-					setColumnDbValue(EXVARCHAR002, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR002));
+					setColumnDbValue(EXVARCHAR002, bMgr.loadColumn(this, EXVARCHAR002));
 				}
 				return exvarchar002;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXVARCHAR002]) {
-						setColumnDbValue(EXVARCHAR002, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR002));
+						setColumnDbValue(EXVARCHAR002, bMgr.loadColumn(this, EXVARCHAR002));
 					}
 					if (((SqlString)undoValues[EXVARCHAR002]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -322,14 +322,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Exvarchar003 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXVARCHAR003]) {
-					setColumnDbValue(EXVARCHAR003, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR003));
+					setColumnDbValue(EXVARCHAR003, bMgr.loadColumn(this, EXVARCHAR003));
 				}
 				return exvarchar003;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXVARCHAR003]) {
-						setColumnDbValue(EXVARCHAR003, ((BusinessMgr)bMgr).loadColumn(this, EXVARCHAR003));
+						setColumnDbValue(EXVARCHAR003, bMgr.loadColumn(this, EXVARCHAR003));
 					}
 					if (((SqlString)undoValues[EXVARCHAR003]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -342,14 +342,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlBoolean Exboolean001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXBOOLEAN001]) {
-					setColumnDbValue(EXBOOLEAN001, ((BusinessMgr)bMgr).loadColumn(this, EXBOOLEAN001));
+					setColumnDbValue(EXBOOLEAN001, bMgr.loadColumn(this, EXBOOLEAN001));
 				}
 				return exboolean001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXBOOLEAN001]) {
-						setColumnDbValue(EXBOOLEAN001, ((BusinessMgr)bMgr).loadColumn(this, EXBOOLEAN001));
+						setColumnDbValue(EXBOOLEAN001, bMgr.loadColumn(this, EXBOOLEAN001));
 					}
 					if (((SqlBoolean)undoValues[EXBOOLEAN001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -362,14 +362,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlBoolean Exboolean002 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXBOOLEAN002]) {
-					setColumnDbValue(EXBOOLEAN002, ((BusinessMgr)bMgr).loadColumn(this, EXBOOLEAN002));
+					setColumnDbValue(EXBOOLEAN002, bMgr.loadColumn(this, EXBOOLEAN002));
 				}
 				return exboolean002;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXBOOLEAN002]) {
-						setColumnDbValue(EXBOOLEAN002, ((BusinessMgr)bMgr).loadColumn(this, EXBOOLEAN002));
+						setColumnDbValue(EXBOOLEAN002, bMgr.loadColumn(this, EXBOOLEAN002));
 					}
 					if (((SqlBoolean)undoValues[EXBOOLEAN002]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -382,14 +382,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Exmemo001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXMEMO001]) {
-					setColumnDbValue(EXMEMO001, ((BusinessMgr)bMgr).loadColumn(this, EXMEMO001));
+					setColumnDbValue(EXMEMO001, bMgr.loadColumn(this, EXMEMO001));
 				}
 				return exmemo001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXMEMO001]) {
-						setColumnDbValue(EXMEMO001, ((BusinessMgr)bMgr).loadColumn(this, EXMEMO001));
+						setColumnDbValue(EXMEMO001, bMgr.loadColumn(this, EXMEMO001));
 					}
 					if (((SqlString)undoValues[EXMEMO001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -402,14 +402,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlBinary Exblob001 {
 			get {
 				if (isOnDb() && !loadedFromDb[EXBLOB001]) {
-					setColumnDbValue(EXBLOB001, ((BusinessMgr)bMgr).loadColumn(this, EXBLOB001));
+					setColumnDbValue(EXBLOB001, bMgr.loadColumn(this, EXBLOB001));
 				}
 				return exblob001;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[EXBLOB001]) {
-						setColumnDbValue(EXBLOB001, ((BusinessMgr)bMgr).loadColumn(this, EXBLOB001));
+						setColumnDbValue(EXBLOB001, bMgr.loadColumn(this, EXBLOB001));
 					}
 					if (((SqlBinary)undoValues[EXBLOB001]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -422,14 +422,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlString Chi {
 			get {
 				if (isOnDb() && !loadedFromDb[CHI]) {
-					setColumnDbValue(CHI, ((BusinessMgr)bMgr).loadColumn(this, CHI));
+					setColumnDbValue(CHI, bMgr.loadColumn(this, CHI));
 				}
 				return chi;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[CHI]) {
-						setColumnDbValue(CHI, ((BusinessMgr)bMgr).loadColumn(this, CHI));
+						setColumnDbValue(CHI, bMgr.loadColumn(this, CHI));
 					}
 					if (((SqlString)undoValues[CHI]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -442,14 +442,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDateTime Datainsert {
 			get {
 				if (isOnDb() && !loadedFromDb[DATAINSERT]) {
-					setColumnDbValue(DATAINSERT, ((BusinessMgr)bMgr).loadColumn(this, DATAINSERT));
+					setColumnDbValue(DATAINSERT, bMgr.loadColumn(this, DATAINSERT));
 				}
 				return datainsert;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[DATAINSERT]) {
-						setColumnDbValue(DATAINSERT, ((BusinessMgr)bMgr).loadColumn(this, DATAINSERT));
+						setColumnDbValue(DATAINSERT, bMgr.loadColumn(this, DATAINSERT));
 					}
 					if (((SqlDateTime)undoValues[DATAINSERT]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
@@ -462,14 +462,14 @@ namespace com.pridaro.ciconto.entity
 		public virtual SqlDateTime Dataupdate {
 			get {
 				if (isOnDb() && !loadedFromDb[DATAUPDATE]) {
-					setColumnDbValue(DATAUPDATE, ((BusinessMgr)bMgr).loadColumn(this, DATAUPDATE));
+					setColumnDbValue(DATAUPDATE, bMgr.loadColumn(this, DATAUPDATE));
 				}
 				return dataupdate;
 			}
 			set {
 				if (isOnDb()) {
 					if (!loadedFromDb[DATAUPDATE]) {
-						setColumnDbValue(DATAUPDATE, ((BusinessMgr)bMgr).loadColumn(this, DATAUPDATE));
+						setColumnDbValue(DATAUPDATE, bMgr.loadColumn(this, DATAUPDATE));
 					}
 					if (((SqlDateTime)undoValues[DATAUPDATE]).CompareTo(value) != 0) {
 						SetStatus(RECORD_STATUS.EDITED);
