@@ -203,6 +203,25 @@ namespace Tests
 					Assert.False(launch.Visible);
 					Assert.Contains(Application.OpenForms.OfType<Principale>(), p => p.Visible && p.Text == "pridaRo - " + ViewManager.getViewModeDesc(modes[i]));
 				}
+
+				// Without the language file the chooser still opens, with the two guided buttons off.
+				string file = Risorse.getInstance().getLanguageResourcesDataFilePath();
+				var single = typeof(LanguageResources).GetField("_singleton", BindingFlags.NonPublic | BindingFlags.Static);
+				object loaded = single.GetValue(null);
+				File.Move(file, file + ".away");
+				try
+				{
+					single.SetValue(null, null);
+					var bare = new Launch();
+					Assert.False(Support.F<Control>(bare, "btGuida").Enabled);
+					Assert.False(Support.F<Control>(bare, "btConfiguratore").Enabled);
+					Assert.True(Support.F<Control>(bare, "btRegistrazione").Enabled);
+				}
+				finally
+				{
+					File.Move(file + ".away", file);
+					single.SetValue(null, loaded);
+				}
 			});
 		}
 

@@ -42,10 +42,12 @@ namespace com.pridaro.ciconto {
             string msgRegistrazione = "Ordine di esecuzione: 3°\n\nConsigliato: Si\n\nObbligato: Si\n\nObiettivo:\nQuello di uso quotidiano, una volta acquisito l’uso.\n\nPrevisione tempi: 10-60 secondi per ogni Movimento";
 			toolTip.SetToolTip(btRegistrazione, msgRegistrazione);
 
-			// With fewer than 2 guided menu rows the setup button is disabled. With none, the
-			// guide is disabled too. One row leaves only the guide enabled.
-			if (LanguageResources.getInstance().Language.GetMenuGuidatoRows().Length < 2) {
-                if (LanguageResources.getInstance().Language.GetMenuGuidatoRows().Length < 1) {
+			// With fewer than 2 guided menu rows the setup button is disabled. With none, or with
+			// no language resources loaded (getInstance returns null), the guide is disabled too.
+			// One row leaves only the guide enabled.
+			LanguageResources lr = LanguageResources.getInstance();
+			if (lr == null || lr.Language.GetMenuGuidatoRows().Length < 2) {
+                if (lr == null || lr.Language.GetMenuGuidatoRows().Length < 1) {
                     btGuida.Enabled = false;
                 }
 				btConfiguratore.Enabled = false;
