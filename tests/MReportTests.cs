@@ -101,6 +101,18 @@ INSERT INTO D_MOVIMENTI VALUES ('Y-01-10 00:00:00',10,500,NULL,NULL),('Y-02-10 0
 				Assert.Equal("3", F<TextBox>(mf, "recordsQuantityBoxSpent").Text);
 				Assert.Equal("2", F<TextBox>(mf, "recordsQuantityBoxReceived").Text);
 				Assert.Equal("5", F<TextBox>(mf, "movementsNumberBox").Text);
+
+				// ShowForm opens one MainForm, not one from the pick and another after it.
+				string cwd = Environment.CurrentDirectory;
+				Directory.SetCurrentDirectory(Dir);
+				var lf = new LanguageForm();
+				lf.Show();
+				Support.Pump(200);
+				int shown = Application.OpenForms.OfType<MainForm>().Count();
+				lf.ShowForm();
+				Support.Pump(1800);
+				Directory.SetCurrentDirectory(cwd);
+				Assert.Equal(shown + 1, Application.OpenForms.OfType<MainForm>().Count());
 			});
 		}
 

@@ -27,13 +27,15 @@ namespace mReport
         }
 
         /// <summary>
-        /// Runs selectLanguage and then showMainForm. Each of these creates and shows its own
-        /// MainForm.
+        /// With no locale loaded yet, runs selectLanguage, which shows MainForm itself and none
+        /// when the pick fails; with a locale loaded, runs showMainForm.
         /// </summary>
         public void ShowForm()
         {
-            selectLanguage();
-            showMainForm();
+            if (!LocaleManager.getInstance().hasLocaleSet())
+                selectLanguage();
+            else
+                showMainForm();
         }
 
         public void ShowFormOld()
